@@ -1,0 +1,13 @@
+namespace Torsalix.MathematicalCrystalChemistry.ChemicalElements.Tables
+{
+    /// <summary>
+    /// Placeholder table; the constructor sets nothing up yet.
+    /// </summary>
+    class IonicRadiusTable
+    {
+        public IonicRadiusTable()
+        {
+            
+        }
+    }
+}
