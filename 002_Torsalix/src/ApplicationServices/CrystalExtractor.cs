@@ -203,6 +203,7 @@ namespace Torsalix.ApplicationServices
                 StringBuilder arguments = new StringBuilder();
                 arguments.Append("--crystal=extraction -i \"");
                 arguments.Append(inputFilePath);
+                arguments.Append('"');
                 process.StartInfo.Arguments = arguments.ToString();
                 // Start returns at once. Execute does not wait for the solver, and Main can return
                 // while the solver is still running.

@@ -219,6 +219,7 @@ namespace Torsalix.ApplicationServices
                     StringBuilder arguments = new StringBuilder();
                     arguments.Append("--crystal=prediction -i \"");
                     arguments.Append(inputFilePath);
+                    arguments.Append('"');
                     process.StartInfo.Arguments = arguments.ToString();
                     // Start does not block. Execute returns while the solver is still running.
                     process.Start();

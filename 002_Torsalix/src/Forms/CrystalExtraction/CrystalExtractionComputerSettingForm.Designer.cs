@@ -1,4 +1,3 @@
-using Torsalix.ApplicationServices.CrystalExtractor;
 
 namespace Torsalix.Forms.CrystalExtraction
 {

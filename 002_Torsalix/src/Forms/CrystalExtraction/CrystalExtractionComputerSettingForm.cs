@@ -1,4 +1,5 @@
-using Torsalix.ApplicationServices.CrystalExtractor;
+using Torsalix.ApplicationServices;
+using static Torsalix.ApplicationServices.CrystalExtractor;
 using Torsalix.IO.CrystalExtraction;
 using System.Configuration;
 

@@ -1,6 +1,6 @@
 using ChemToolkit.Generic;
-using ChemToolkit.Polyhedrons;
-using Torsalix.ApplicationServices.CrystalExtractor;
+using Torsalix.ApplicationServices;
+using static Torsalix.ApplicationServices.CrystalExtractor;
 using Torsalix.IO.CrystalExtraction;
 using Torsalix.MathematicalCrystalChemistry.ChemicalElements;
 using System;
@@ -460,7 +460,7 @@ namespace Torsalix.Forms.CrystalExtraction
             {
                 // Entries must look like "X-Y", as built here and in the load handler. A symbol
                 // containing '-' splits into more than two parts and ends in the exception below.
-                string[] splittedStrings = ((string)mutualEdgeSharingConstraintCandidate).Split('-', StringSplitOptions.None);
+                string[] splittedStrings = ((string)mutualEdgeSharingConstraintCandidate).Split('-');
 
                 if (splittedStrings.Length == 2)
                 {

@@ -1,5 +1,6 @@
 using ChemToolkit.Generic;
-using Torsalix.ApplicationServices.CrystalPredictor;
+using Torsalix.ApplicationServices;
+using static Torsalix.ApplicationServices.CrystalPredictor;
 using Torsalix.IO.CrystalPrediction;
 using System;
 using System.Windows.Forms;

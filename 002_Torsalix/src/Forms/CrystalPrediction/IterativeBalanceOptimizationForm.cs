@@ -86,9 +86,9 @@ namespace Torsalix.Forms.CrystalPrediction
             if (!TryReadMaxUnitCellDisplacementFactor()) return;
             if (!TryReadPreciseFeasibleErrorRate()) return;
 
-            // Only Standard and SupercomputingSupport lead anywhere. Any other mode throws after
+            // Only Execution and SupercomputingSupport lead anywhere. Any other mode throws after
             // all eight values have already been saved.
-            if (CrystalPredictor.OperationMode == CrystalPredictor.OperationModes.Standard)
+            if (CrystalPredictor.OperationMode == CrystalPredictor.OperationModes.Execution)
             {
                 CrystalPredictor.PredictionFormType = CrystalPredictor.PredictionFormTypes.Execution;
                 this.Close();

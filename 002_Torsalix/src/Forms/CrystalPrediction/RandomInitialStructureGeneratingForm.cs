@@ -27,7 +27,7 @@ public partial class RandomInitialStructureGeneratingForm : Form
         if (openFileDialog.ShowDialog() == DialogResult.OK)
         {
             var reader = new CrystalPredictionFileReader() { FilePath = openFileDialog.FileName };
-            _ = reader.Read();
+            reader.Read();
 
             // Re-running the load handler refreshes the boxes from the shared parameters, so they
             // show whatever the file read left there.

@@ -1,12 +1,11 @@
-using Torsalix.MathematicalCrystalChemistry.Extraction;
+using CrystalExtractionComputerSetting = Torsalix.MathematicalCrystalChemistry.Extraction.CrystalExtractionComputerSetting;
 using ChemToolkit.Generic;
 using Torsalix.MathematicalCrystalChemistry.ChemicalElements;
-using Torsalix.ApplicationServices.CrystalExtractor;
+using static Torsalix.ApplicationServices.CrystalExtractor;
 using System;
 using System.Text;
 using System.IO;
 using System.Collections.Generic;
-using CoordinationPolyhedronConstraints = Torsalix.ApplicationServices.CrystalExtractor.CoordinationPolyhedronConstraints;
 
 namespace Torsalix.IO.CrystalExtraction
 {
@@ -156,7 +155,7 @@ namespace Torsalix.IO.CrystalExtraction
             sb.Append("\tOutput.Criterion.for.Optimal.Crystals\t");
             // Only two criteria are known. Any other enum value stops file creation here rather
             // than leaving the key empty.
-            if (ComputerSetting.CrystalOutputCriterion == CrystalExtractionComputerSetting.CrystalOutputCriterions.CrystalStructure_type)
+            if (ComputerSetting.CrystalOutputCriterion == CrystalExtractionComputerSetting.CrystalOutputCriterions.Crystal_structure_type)
             {
                 sb.Append("Crystal-structure-type");
             }
@@ -251,7 +250,7 @@ namespace Torsalix.IO.CrystalExtraction
             sb.AppendLine("&CRYSTAL_EXTRACTION_FEASIBLE_CHEMICAL_ELEMENTS");
             // One line is written for each symbol key, in the order the list returns them. The
             // line is the key, five spaces, then every value separated by two spaces.
-            List < SuperAtomicSymbol > keys = ChemicalElementConstraints.GetConstrainedSuperAtomicSymbols();
+            var keys = ChemicalElementConstraints.GetConstrainedSuperAtomicSymbols();
             foreach (SuperAtomicSymbol key in keys)
             {
                 // The values are collected in a second builder so that a key with nothing allowed
@@ -323,7 +322,7 @@ namespace Torsalix.IO.CrystalExtraction
             sb.AppendLine("&CRYSTAL_EXTRACTION_INFEASIBLE_CHEMICAL_ELEMENTS");
             // This uses the same key list as the feasible section. A key that has only allowed
             // values produces no line here.
-            List<SuperAtomicSymbol> keys = ChemicalElementConstraints.GetConstrainedSuperAtomicSymbols();
+            var keys = ChemicalElementConstraints.GetConstrainedSuperAtomicSymbols();
             foreach (SuperAtomicSymbol key in keys)
             {
                 StringBuilder sb2 = new StringBuilder();
@@ -389,7 +388,7 @@ namespace Torsalix.IO.CrystalExtraction
             // The keys come from the coordination-polyhedron constraints. The three composition
             // sections and the symmetry section each walk the same key list but read a different
             // getter.
-            List<SuperAtomicSymbol> keys = CoordinationPolyhedronConstraints.GetConstrainedSuperAtomicSymbols();
+            var keys = CoordinationPolyhedronConstraints.GetConstrainedSuperAtomicSymbols();
             foreach (SuperAtomicSymbol key in keys)
             {
                 StringBuilder sb2 = new StringBuilder();
@@ -430,7 +429,7 @@ namespace Torsalix.IO.CrystalExtraction
         {
             StringBuilder sb = new StringBuilder();
             sb.AppendLine("&CRYSTAL_EXTRACTION_FEASIBLE_COVALENT_COORDINATION_COMPOSITIONS");
-            List<SuperAtomicSymbol> keys = CoordinationPolyhedronConstraints.GetConstrainedSuperAtomicSymbols();
+            var keys = CoordinationPolyhedronConstraints.GetConstrainedSuperAtomicSymbols();
             foreach (SuperAtomicSymbol key in keys)
             {
                 StringBuilder sb2 = new StringBuilder();
@@ -468,7 +467,7 @@ namespace Torsalix.IO.CrystalExtraction
         {
             StringBuilder sb = new StringBuilder();
             sb.AppendLine("&CRYSTAL_EXTRACTION_FEASIBLE_IONIC_COORDINATION_COMPOSITIONS");
-            List<SuperAtomicSymbol> keys = CoordinationPolyhedronConstraints.GetConstrainedSuperAtomicSymbols();
+            var keys = CoordinationPolyhedronConstraints.GetConstrainedSuperAtomicSymbols();
             foreach (SuperAtomicSymbol key in keys)
             {
                 StringBuilder sb2 = new StringBuilder();
@@ -506,7 +505,7 @@ namespace Torsalix.IO.CrystalExtraction
         {
             StringBuilder sb = new StringBuilder();
             sb.AppendLine("&CRYSTAL_EXTRACTION_FEASIBLE_COORDINATION_POLYHEDRON_SYMMETRY");
-            List<SuperAtomicSymbol> keys = CoordinationPolyhedronConstraints.GetConstrainedSuperAtomicSymbols();
+            var keys = CoordinationPolyhedronConstraints.GetConstrainedSuperAtomicSymbols();
             foreach (SuperAtomicSymbol key in keys)
             {
                 StringBuilder sb2 = new StringBuilder();
@@ -547,7 +546,7 @@ namespace Torsalix.IO.CrystalExtraction
         {
             StringBuilder sb = new StringBuilder();
             sb.AppendLine("&CRYSTAL_EXTRACTION_INFEASIBLE_COORDINATION_COMPOSITIONS");
-            List<SuperAtomicSymbol> keys = CoordinationPolyhedronConstraints.GetConstrainedSuperAtomicSymbols();
+            var keys = CoordinationPolyhedronConstraints.GetConstrainedSuperAtomicSymbols();
             foreach (SuperAtomicSymbol key in keys)
             {
                 StringBuilder sb2 = new StringBuilder();
@@ -585,7 +584,7 @@ namespace Torsalix.IO.CrystalExtraction
         {
             StringBuilder sb = new StringBuilder();
             sb.AppendLine("&CRYSTAL_EXTRACTION_INFEASIBLE_COVALENT_COORDINATION_COMPOSITIONS");
-            List<SuperAtomicSymbol> keys = CoordinationPolyhedronConstraints.GetConstrainedSuperAtomicSymbols();
+            var keys = CoordinationPolyhedronConstraints.GetConstrainedSuperAtomicSymbols();
             foreach (SuperAtomicSymbol key in keys)
             {
                 StringBuilder sb2 = new StringBuilder();
@@ -621,7 +620,7 @@ namespace Torsalix.IO.CrystalExtraction
         {
             StringBuilder sb = new StringBuilder();
             sb.AppendLine("&CRYSTAL_EXTRACTION_INFEASIBLE_IONIC_COORDINATION_COMPOSITIONS");
-            List<SuperAtomicSymbol> keys = CoordinationPolyhedronConstraints.GetConstrainedSuperAtomicSymbols();
+            var keys = CoordinationPolyhedronConstraints.GetConstrainedSuperAtomicSymbols();
             foreach (SuperAtomicSymbol key in keys)
             {
                 StringBuilder sb2 = new StringBuilder();
@@ -660,7 +659,7 @@ namespace Torsalix.IO.CrystalExtraction
             // The keys come from the linking constraints, which are separate from the
             // coordination-polyhedron key list. Each line is the key followed by its allowed
             // shared compositions.
-            List<SuperAtomicSymbol> keys = CoordinationLinkingConstraints.GetConstrainedSuperAtomicSymbols();
+            var keys = CoordinationLinkingConstraints.GetConstrainedSuperAtomicSymbols();
             foreach (SuperAtomicSymbol key in keys)
             {
                 StringBuilder sb2 = new StringBuilder();
@@ -696,7 +695,7 @@ namespace Torsalix.IO.CrystalExtraction
         {
             StringBuilder sb = new StringBuilder();
             sb.AppendLine("&CRYSTAL_EXTRACTION_FEASIBLE_EDGE_SHARINGS");
-            List<SuperAtomicSymbol> keys = CoordinationLinkingConstraints.GetConstrainedSuperAtomicSymbols();
+            var keys = CoordinationLinkingConstraints.GetConstrainedSuperAtomicSymbols();
             foreach (SuperAtomicSymbol key in keys)
             {
                 StringBuilder sb2 = new StringBuilder();
@@ -734,7 +733,7 @@ namespace Torsalix.IO.CrystalExtraction
         {
             StringBuilder sb = new StringBuilder();
             sb.AppendLine("&CRYSTAL_EXTRACTION_FEASIBLE_FACE_SHARINGS");
-            List<SuperAtomicSymbol> keys = CoordinationLinkingConstraints.GetConstrainedSuperAtomicSymbols();
+            var keys = CoordinationLinkingConstraints.GetConstrainedSuperAtomicSymbols();
             foreach (SuperAtomicSymbol key in keys)
             {
                 StringBuilder sb2 = new StringBuilder();
@@ -773,7 +772,7 @@ namespace Torsalix.IO.CrystalExtraction
             // The section header names chemical elements, although the data are super atomic
             // symbols.
             sb.AppendLine("&CRYSTAL_EXTRACTION_INFEASIBLE_VERTEX_SHARED_CHEMICAL_ELEMENTS");
-            List<SuperAtomicSymbol> keys = CoordinationLinkingConstraints.GetConstrainedSuperAtomicSymbols();
+            var keys = CoordinationLinkingConstraints.GetConstrainedSuperAtomicSymbols();
             foreach (SuperAtomicSymbol key in keys)
             {
                 StringBuilder sb2 = new StringBuilder();
@@ -813,7 +812,7 @@ namespace Torsalix.IO.CrystalExtraction
         {
             StringBuilder sb = new StringBuilder();
             sb.AppendLine("&CRYSTAL_EXTRACTION_INFEASIBLE_EDGE_SHARED_CHEMICAL_ELEMENTS");
-            List<SuperAtomicSymbol> keys = CoordinationLinkingConstraints.GetConstrainedSuperAtomicSymbols();
+            var keys = CoordinationLinkingConstraints.GetConstrainedSuperAtomicSymbols();
             foreach (SuperAtomicSymbol key in keys)
             {
                 StringBuilder sb2 = new StringBuilder();
@@ -851,7 +850,7 @@ namespace Torsalix.IO.CrystalExtraction
         {
             StringBuilder sb = new StringBuilder();
             sb.AppendLine("&CRYSTAL_EXTRACTION_INFEASIBLE_FACE_SHARED_CHEMICAL_ELEMENTS");
-            List<SuperAtomicSymbol> keys = CoordinationLinkingConstraints.GetConstrainedSuperAtomicSymbols();
+            var keys = CoordinationLinkingConstraints.GetConstrainedSuperAtomicSymbols();
             foreach (SuperAtomicSymbol key in keys)
             {
                 StringBuilder sb2 = new StringBuilder();

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text.RegularExpressions;
 
-using Torsalix.ApplicationServices.CrystalPredictor;
+using static Torsalix.ApplicationServices.CrystalPredictor;
 using ChemToolkit.Generic;
 
 namespace Torsalix.IO.CrystalPrediction;

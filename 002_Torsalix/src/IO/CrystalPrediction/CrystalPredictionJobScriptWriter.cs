@@ -97,7 +97,7 @@ namespace Torsalix.IO.CrystalPrediction
             contentBuilder.Append(" --crystal=prediction -i ");
 
             contentBuilder.Append(_jobSubmissionFolderPath);
-            if (_jobSubmissionFolderPath.EndsWith('/') == false)
+            if (_jobSubmissionFolderPath.EndsWith("/") == false)
             {
                 contentBuilder.Append('/');
             }

@@ -139,12 +139,10 @@ namespace Torsalix.MathematicalCrystalChemistry.Prediction {
                 return;
             }
 
-            // TryAdd covers a new ion, and the indexer overwrites an existing one.
-            if (!_minCovalentRadii.TryAdd(ionicAtomicNumber, minRadius))
-                _minCovalentRadii[ionicAtomicNumber] = minRadius;
+            // The indexer adds a new ion or overwrites an existing one.
+            _minCovalentRadii[ionicAtomicNumber] = minRadius;
 
-            if (!_maxCovalentRadii.TryAdd(ionicAtomicNumber, maxRadius))
-                _maxCovalentRadii[ionicAtomicNumber] = maxRadius;
+            _maxCovalentRadii[ionicAtomicNumber] = maxRadius;
         }
 
         public void UpdateIonicRadius(IonicAtomicNumber ionicAtomicNumber, double minRadius, double maxRadius) {
@@ -163,11 +161,9 @@ namespace Torsalix.MathematicalCrystalChemistry.Prediction {
                 return;
             }
 
-            if (!_minIonicRadii.TryAdd(ionicAtomicNumber, minRadius))
-                _minIonicRadii[ionicAtomicNumber] = minRadius;
+            _minIonicRadii[ionicAtomicNumber] = minRadius;
 
-            if (!_maxIonicRadii.TryAdd(ionicAtomicNumber, maxRadius))
-                _maxIonicRadii[ionicAtomicNumber] = maxRadius;
+            _maxIonicRadii[ionicAtomicNumber] = maxRadius;
         }
 
         /// <summary>
@@ -179,8 +175,7 @@ namespace Torsalix.MathematicalCrystalChemistry.Prediction {
                 return;
             }
 
-            if (!_minIonicRepulsionRadii.TryAdd(ionicAtomicNumber, minRadius))
-                _minIonicRepulsionRadii[ionicAtomicNumber] = minRadius;
+            _minIonicRepulsionRadii[ionicAtomicNumber] = minRadius;
         }
 
         /// <summary>

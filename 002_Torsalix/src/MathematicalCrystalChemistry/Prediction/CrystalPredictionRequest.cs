@@ -19,9 +19,9 @@ namespace Torsalix.MathematicalCrystalChemistry.Prediction {
         }
 
         /// <summary>
-        /// Yields boxed KeyValuePair entries of composition and count.
+        /// Yields KeyValuePair entries of composition and count.
         /// </summary>
-        public IEnumerator GetEnumerator() {
+        public IEnumerator<KeyValuePair<ChemicalComposition<IonicAtomicNumber>, ulong>> GetEnumerator() {
             return _compositionGeneratingPairs.GetEnumerator();
         }
 
@@ -65,7 +65,7 @@ namespace Torsalix.MathematicalCrystalChemistry.Prediction {
             var result = new ChemicalSystem<IonicAtomicNumber>();
             foreach (var key_value in _compositionGeneratingPairs) {
                 foreach (var atomicNumber in key_value.Key)
-                    result.Add(atomicNumber);
+                    result.Add(atomicNumber.Key);
             }
             return result;
         }

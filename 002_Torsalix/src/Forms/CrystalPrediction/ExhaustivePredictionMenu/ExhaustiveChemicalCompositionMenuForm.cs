@@ -1,4 +1,4 @@
-using Torsalix.ApplicationServices.CrystalPredictor;
+using static Torsalix.ApplicationServices.CrystalPredictor;
 using Torsalix.IO.CrystalPrediction;
 using ChemToolkit.Generic;
 using System;

@@ -1,0 +1,7 @@
+namespace Torsalix.Forms.CrystalExtraction
+{
+    // placeholder, filled by the extraction-wizard work
+    public partial class CrystalExtractionOutputModeSelectForm : Form
+    {
+    }
+}
