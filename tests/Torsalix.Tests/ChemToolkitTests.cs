@@ -1,3 +1,4 @@
+using System.Text.RegularExpressions;
 using ChemToolkit.Generic;
 
 namespace Torsalix.Tests
@@ -41,8 +42,13 @@ namespace Torsalix.Tests
             Assert.Equal(5, composition.Count());
             Assert.Equal(new[] { "O2-", "Fe3+" }, composition.ToChemicalSystem().Select(ion => ion.ToString()));
 
-            IonicElementSymbol.TryParseIonicElementSymbol("Fe3+", out IonicElementSymbol parsed);
-            Assert.Equal(Ion("Fe", 3), parsed.ToIonicAtomicNumber());
+            var parsed = new ChemicalComposition<IonicAtomicNumber>();
+            foreach (Match entry in Regex.Matches(composition.ToString(), @"([A-Z][a-z]?\d*[+-])_(\d+)"))
+            {
+                Assert.True(IonicElementSymbol.TryParseIonicElementSymbol(entry.Groups[1].Value, out IonicElementSymbol ion));
+                parsed.Add(ion.ToIonicAtomicNumber(), ushort.Parse(entry.Groups[2].Value));
+            }
+            Assert.Equal(composition, parsed);
         }
 
         [Fact]
