@@ -1,0 +1,81 @@
+using ChemToolkit.Generic;
+using Torsalix.ApplicationServices;
+using Torsalix.MathematicalCrystalChemistry.ChemicalElements;
+using Torsalix.MathematicalCrystalChemistry.Extraction;
+
+namespace Torsalix.Tests
+{
+    public class ExtractionPagesTests
+    {
+        [Fact]
+        public void TheVertexPageStoresASharingAndAFrustrationAndGoesOnToTheEdgePage()
+        {
+            var elements = new ChemicalElementConstraints();
+            elements.AddFeasibleAtomicNumber(new SuperAtomicSymbol("A"), ElementSymbol.ParseElementSymbol("Si").ToAtomicNumber());
+            elements.AddFeasibleAtomicNumber(new SuperAtomicSymbol("Q"), ElementSymbol.ParseElementSymbol("O").ToAtomicNumber());
+            CrystalExtractor.ChemicalElementConstraints = elements;
+            CrystalExtractor.CoordinationLinkingConstraints = new CoordinationLinkingConstraints();
+            CrystalExtractor.GeometricalFrustrationConstraints = new GeometricalFrustrationConstraints();
+            CrystalExtractor.ExtractionFormType = CrystalExtractor.ExtractionFormTypes.VertexSharingConstraints;
+
+            var pages = FormDriver.Run(CrystalExtractor.Execute, page =>
+            {
+                FormDriver.Find<ComboBox>(page, "feasibleVertexSharingElementComboBox").SelectedItem = "A";
+                FormDriver.Click(page, "feasibleVertexSharingConstrainButton");
+                FormDriver.Find<ComboBox>(page, "additionalFeasibleVertexSharedElementComboBox").SelectedItem = "Q";
+                FormDriver.Find<NumericUpDown>(page, "feasibleNumVertexSharingUpDown").Value = 4;
+                FormDriver.Click(page, "feasibleVertexSharedElementAddButton");
+                FormDriver.Click(page, "feasibleVertexSharingAddButton");
+                FormDriver.Find<ComboBox>(page, "vertexSharedFormerElementComboBox").SelectedItem = "Q";
+                FormDriver.Find<ComboBox>(page, "vertexSharedLatterElementComboBox").SelectedItem = "A";
+                FormDriver.Click(page, "vertexSharingFrustrationAddButton");
+                FormDriver.Click(page, "nextButton");
+            });
+
+            Assert.Equal(new[] { "VertexSharingConstraintForm", "EdgeSharingConstraintForm" }, pages);
+            Assert.Equal("Q4", CrystalExtractor.CoordinationLinkingConstraints.GetFeasibleVertexSharings(new SuperAtomicSymbol("A")).Single().ToShortString());
+            var frustration = CrystalExtractor.GeometricalFrustrationConstraints.GetFeasibleVertexSharingFrustrations().Single();
+            Assert.Equal("A-Q", frustration.Key + "-" + frustration.Value);
+        }
+
+        [Fact]
+        public void TheAtomicEnvironmentPageStoresItsChoicesAndGoesOnToTheOutputModePage()
+        {
+            CrystalExtractor.AtomicEnvironmentConstraints = new AtomicEnvironmentConstraints();
+            CrystalExtractor.ExtractionFormType = CrystalExtractor.ExtractionFormTypes.AtomicEnvironmentConstraints;
+
+            var pages = FormDriver.Run(CrystalExtractor.Execute, page =>
+            {
+                FormDriver.Find<CheckBox>(page, "identifySiteSymmetryCheckBox").Checked = false;
+                FormDriver.Find<CheckBox>(page, "maxNumAtomicEnvironmentConstraintCheckBox").Checked = true;
+                FormDriver.Find<NumericUpDown>(page, "maxNumAtomicEnvironmentUpDown").Value = 12;
+                FormDriver.Click(page, "nextButton");
+            });
+
+            Assert.Equal(new[] { "AtomicEnvironmentConstraintForm", "CrystalExtractionOutputModeSelectForm" }, pages);
+            Assert.False(CrystalExtractor.AtomicEnvironmentConstraints.MustIdentifySiteSymmetry);
+            Assert.Equal(12, CrystalExtractor.AtomicEnvironmentConstraints.MaxNumAtomicEnvironment);
+            Assert.Equal(ushort.MaxValue, CrystalExtractor.AtomicEnvironmentConstraints.MaxNumAnionicEnvironment);
+        }
+
+        [Fact]
+        public void UncheckingAStoredLimitStoresTheUnconstrainedMarkerAndBackReturnsToTheCompositionPage()
+        {
+            CrystalExtractor.AtomicEnvironmentConstraints = new AtomicEnvironmentConstraints { MaxNumAnionicEnvironment = 7 };
+            CrystalExtractor.ExtractionFormType = CrystalExtractor.ExtractionFormTypes.AtomicEnvironmentConstraints;
+            bool shownChecked = false;
+
+            var pages = FormDriver.Run(CrystalExtractor.Execute, page =>
+            {
+                var constrain = FormDriver.Find<CheckBox>(page, "maxNumAnionicEnvironmentConstraintCheckBox");
+                shownChecked = constrain.Checked && FormDriver.Find<NumericUpDown>(page, "maxNumAnionicEnvironmentUpDown").Value == 7;
+                constrain.Checked = false;
+                FormDriver.Click(page, "backButton");
+            });
+
+            Assert.True(shownChecked);
+            Assert.Equal(new[] { "AtomicEnvironmentConstraintForm", "ChemicalCompositionConstraintForm" }, pages);
+            Assert.Equal(ushort.MaxValue, CrystalExtractor.AtomicEnvironmentConstraints.MaxNumAnionicEnvironment);
+        }
+    }
+}
