@@ -79,12 +79,12 @@ namespace  Torsalix.Forms.CrystalExtraction
             // its value is parked at 1.
             if (ChemicalCompositionConstraints.MaxNumAtomsPerUnitCell == ushort.MaxValue)
             {
-                // Enabled is set here as well as through the check box because CheckedChanged
-                // fires only when Checked actually changes. A box already in the wanted state
-                // would otherwise leave the up-down as it was.
+                // The value is parked first: its ValueChanged stores it, and unchecking the box
+                // then stores the marker again. Enabled is set here as well as through the check
+                // box because CheckedChanged fires only when Checked actually changes.
+                maxNumAtomsUpDown.Value = 1;
                 maxNumAtomsConstraintCheckBox!.Checked = false;
                 maxNumAtomsUpDown!.Enabled = false;
-                maxNumAtomsUpDown.Value = 1;
             }
             else
             {
@@ -99,9 +99,9 @@ namespace  Torsalix.Forms.CrystalExtraction
             // number of element kinds.
             if (ChemicalCompositionConstraints.MaxNumChemicalElements == ushort.MaxValue)
             {
+                maxNumChemicalElementsUpDown.Value = 1;
                 maxNumChemicalElementsConstraintCheckBox!.Checked = false;
                 maxNumChemicalElementsUpDown!.Enabled = false;
-                maxNumChemicalElementsUpDown.Value = 1;
             }
             else
             {
@@ -114,9 +114,9 @@ namespace  Torsalix.Forms.CrystalExtraction
             // a real count.
             if (ChemicalCompositionConstraints.FeasibleNumChemicalElements == 0)
             {
+                feasibleNumChemicalElementsUpDown.Value = 1;
                 feasibleNumChemicalElementsConstraintCheckBox!.Checked = false;
                 feasibleNumChemicalElementsUpDown!.Enabled = false;
-                feasibleNumChemicalElementsUpDown.Value = 1;
             }
             else
             {
@@ -126,9 +126,9 @@ namespace  Torsalix.Forms.CrystalExtraction
             }
             if (ChemicalCompositionConstraints.FeasibleNumAnionicChemicalElements == 0)
             {
+                feasibleNumAnionicChemicalElementsUpDown.Value = 1;
                 feasibleNumAnionicChemicalElementsConstraintCheckBox!.Checked = false;
                 feasibleNumAnionicChemicalElementsUpDown!.Enabled = false;
-                feasibleNumAnionicChemicalElementsUpDown.Value = 1;
             }
             else
             {
@@ -138,9 +138,9 @@ namespace  Torsalix.Forms.CrystalExtraction
             }
             if (ChemicalCompositionConstraints.FeasibleNumCationicChemicalElements == 0)
             {
+                feasibleNumCationicChemicalElementsUpDown.Value = 1;
                 feasibleNumCationicChemicalElementsConstraintCheckBox!.Checked = false;
                 feasibleNumCationicChemicalElementsUpDown!.Enabled = false;
-                feasibleNumCationicChemicalElementsUpDown.Value = 1;
             }
             else
             {
