@@ -40,6 +40,7 @@ namespace Torsalix.Forms.CrystalExtraction
             {
                 this.enableCovalentBondCheckBox.Checked = false;
             }
+            this.enableSymmetrizationCheckBox.Checked = ComputerSetting.EnableSymmetrization;
 
             // The only bonding mode is index 0, so it is always selected.
             this.createChemicalBondModeComboBox.SelectedIndex = 0;

@@ -1,0 +1,267 @@
+using System.Configuration;
+using System.Runtime.InteropServices;
+using ChemToolkit.Generic;
+using Torsalix.ApplicationServices;
+using Torsalix.IO.CrystalExtraction;
+using Torsalix.MathematicalCrystalChemistry.ChemicalElements;
+using Torsalix.MathematicalCrystalChemistry.Extraction;
+using Extractor = Torsalix.ApplicationServices.CrystalExtractor;
+using Criterions = Torsalix.MathematicalCrystalChemistry.Extraction.CrystalExtractionComputerSetting.CrystalOutputCriterions;
+
+namespace Torsalix.Tests
+{
+    public class ExtractionWizardTests
+    {
+        [Fact]
+        public void ExecuteWritesTheInputFileIntoANewWorkFolderAndStartsTheSolverWithIt()
+        {
+            string work = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName(), "work & dir");
+            Extractor.ComputerSetting.WorkFolderPath = work;
+            Extractor.ComputerSetting.CrystalOutputCriterion = Criterions.Substructure_type;
+            Extractor.ExtractionFormType = Extractor.ExtractionFormTypes.OutputModeSelect;
+            string solverOutput = Path.GetTempFileName();
+            string currentDirectory = Directory.GetCurrentDirectory();
+            List<string> pages;
+            // The solver inherits standard output, so it is sent to a file while the solver starts.
+            using (var output = new FileStream(solverOutput, FileMode.Create))
+            {
+                int standardOutput = dup(1);
+                dup2(output.SafeFileHandle.DangerousGetHandle().ToInt32(), 1);
+                try
+                {
+                    // CodeBase, not the shadow copy's Location: the solver lies beside the original.
+                    Directory.SetCurrentDirectory(Path.GetDirectoryName(new Uri(typeof(Extractor).Assembly.CodeBase).LocalPath));
+                    pages = FormDriver.Run(Extractor.Execute,
+                        page => { FormDriver.Find<RadioButton>(page, "crystalStructureTypeRadioButton").Checked = true; FormDriver.Click(page, "nextButton"); },
+                        page => FormDriver.Click(page, "executeButton"));
+                }
+                finally
+                {
+                    dup2(standardOutput, 1);
+                    close(standardOutput);
+                    Directory.SetCurrentDirectory(currentDirectory);
+                }
+            }
+            // The solver's Exited handler shows a message box on a thread-pool thread; it is closed
+            // here so that no dialog outlives the test.
+            Form completion = null;
+            for (int i = 0; i < 400 && completion == null; i++)
+            {
+                Thread.Sleep(50);
+                completion = Application.OpenForms.Cast<Form>().ToArray().FirstOrDefault(form => form.GetType().Name == "MessageBoxForm" && form.IsHandleCreated);
+            }
+            Assert.NotNull(completion);
+            completion.Invoke(new Action(completion.Close));
+
+            Assert.Equal(new[] { "CrystalExtractionOutputModeSelectForm", "CrystalExtractionExecutionForm" }, pages);
+            Assert.Equal(Criterions.Crystal_structure_type, Extractor.ComputerSetting.CrystalOutputCriterion);
+            string inputFile = Assert.Single(Directory.GetFiles(work));
+            Assert.Contains("crystal extraction, input file " + inputFile + "\n&CRYSTAL_EXTRACTION_COMPUTER_SETTINGS\n", File.ReadAllText(solverOutput));
+            Directory.Delete(Path.GetDirectoryName(work), true);
+            File.Delete(solverOutput);
+        }
+
+        [Fact]
+        public void OpenFileReloadsEverySectionTheWizardWrote()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(folder);
+            ResetStores();
+            Fill();
+            string written = Write(Path.Combine(folder, "written.txt"));
+            // Every section holds something, so every section is read back below.
+            Assert.DoesNotMatch(@"\n&\w+\n\n", written);
+
+            ResetStores();
+            Extractor.ChemicalElementConstraints.AddFeasibleAtomicNumber(new SuperAtomicSymbol("Z"), ElementSymbol.ParseElementSymbol("Cu").ToAtomicNumber());
+            // As the File > Open File handlers of the pages read a file.
+            new CrystalExtractionFileReader { FilePath = Path.Combine(folder, "written.txt") }.Read();
+
+            Assert.Equal(written, Write(Path.Combine(folder, "rewritten.txt")));
+            Directory.Delete(folder, true);
+        }
+
+        [Fact]
+        public void TheComputerSettingsPageKeepsItsFoldersInTheConfigFileForTheNextStart()
+        {
+            string cif = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName(), "cif & db");
+            string work = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName(), "work dir");
+            Directory.CreateDirectory(cif);
+            Directory.CreateDirectory(work);
+            string configFile = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
+            string configText = File.Exists(configFile) ? File.ReadAllText(configFile) : null;
+            Extractor.ComputerSetting = new CrystalExtractionComputerSetting();
+            Extractor.ExtractionFormType = Extractor.ExtractionFormTypes.ComputerSettings;
+            try
+            {
+                var pages = FormDriver.Run(Extractor.Execute, page =>
+                {
+                    FormDriver.Find<TextBox>(page, "cifFolderTextBox").Text = cif;
+                    FormDriver.Find<TextBox>(page, "outputFolderTextBox").Text = work;
+                    FormDriver.Click(page, "nextButton");
+                });
+
+                Assert.Equal(new[] { "CrystalExtractionComputerSettingForm", "ChemicalElementFeasibilityForm" }, pages);
+                // The next start reads the same file through ConfigurationManager.AppSettings.
+                var settings = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings;
+                Assert.Equal(cif, settings["CifDatabaseFolderPath"].Value);
+                Assert.Equal(work, settings["CrystalExtractionWorkFolderPath"].Value);
+            }
+            finally
+            {
+                Directory.Delete(Path.GetDirectoryName(cif), true);
+                Directory.Delete(Path.GetDirectoryName(work), true);
+                if (configText == null)
+                    File.Delete(configFile);
+                else
+                    File.WriteAllText(configFile, configText);
+            }
+        }
+
+        [Fact]
+        public void TheComputerSettingsPageShowsTheStoredSymmetrization()
+        {
+            Extractor.ComputerSetting = new CrystalExtractionComputerSetting();
+            Extractor.ExtractionFormType = Extractor.ExtractionFormTypes.ComputerSettings;
+            bool shown = true;
+
+            FormDriver.Run(Extractor.Execute, page => { shown = FormDriver.Find<CheckBox>(page, "enableSymmetrizationCheckBox").Checked; page.Close(); });
+
+            Assert.Equal(Extractor.ComputerSetting.EnableSymmetrization, shown);
+        }
+
+        private static void ResetStores()
+        {
+            Extractor.ComputerSetting = new CrystalExtractionComputerSetting();
+            Extractor.SpaceGroupConstraints = new SpaceGroupConstraints();
+            Extractor.ChemicalElementConstraints = new ChemicalElementConstraints();
+            Extractor.CoordinationPolyhedronConstraints = new CoordinationPolyhedronConstraints();
+            Extractor.CoordinationLinkingConstraints = new CoordinationLinkingConstraints();
+            Extractor.GeometricalFrustrationConstraints = new GeometricalFrustrationConstraints();
+            Extractor.ChemicalCompositionConstraints = new ChemicalCompositionConstraints();
+            Extractor.AtomicEnvironmentConstraints = new AtomicEnvironmentConstraints();
+            Extractor.SubstructureDefinition = new SubstructureDefinition();
+        }
+
+        /// <summary>
+        /// Values in every section, none of them a default (after the sample input file).
+        /// </summary>
+        private static void Fill()
+        {
+            SuperAtomicSymbol a = new("A"), g = new("G"), q = new("Q");
+            var setting = Extractor.ComputerSetting;
+            setting.ExtractionThreading = 8;
+            setting.CifDatabaseFolderPath = "/data/cif & db";
+            setting.WorkFolderPath = "/data/work dir";
+            setting.CrystalOutputCriterion = Criterions.Substructure_type;
+            setting.ChemicalBondCriterion = CrystalExtractionComputerSetting.ChemicalBondCriterions.Atomic_radius;
+            setting.EnableCovalentBonds = true;
+            setting.EnableSymmetrization = true;
+            setting.AtomOverlapThresholdDistance = 0.25;
+            setting.LowerBoundInteratomicDistance = 0.75;
+            setting.ChemicalBondingThresholdDistance = 1.25;
+            setting.SpaceGroupPrecision = 0.5;
+            Extractor.SpaceGroupConstraints.SetFeasibleSpaceGroupNumberRange(2, 194);
+
+            var elements = Extractor.ChemicalElementConstraints;
+            elements.AddFeasibleAtomicNumber(a, Element("Si"));
+            elements.AddFeasibleAtomicNumber(a, Element("Ti"));
+            elements.AddFeasibleIonicAtomicNumber(a, new IonicAtomicNumber(Element("Fe"), new FormalCharge(3)));
+            elements.AddFeasibleIonicAtomicNumber(a, new IonicAtomicNumber(Element("Si"), new FormalCharge(0)));
+            elements.AddFeasibleFormalCharge(a, new FormalCharge(1));
+            elements.AddFeasibleFormalCharge(a, new FormalCharge(4));
+            elements.AddFeasibleChemicalElementCategory(a, SuperAtomicSymbol.ChemicalElementCategories.Transition_element);
+            elements.AddFeasibleChemicalElementCategory(g, SuperAtomicSymbol.ChemicalElementCategories.Alkali_metal);
+            elements.AddFeasibleAtomicNumber(q, Element("O"));
+            elements.AddFeasibleFormalCharge(q, new FormalCharge(-2));
+            elements.AddFeasibleFormalCharge(q, new FormalCharge(-1));
+            elements.AddInfeasibleAtomicNumber(a, Element("Fe"));
+            elements.AddInfeasibleIonicAtomicNumber(a, new IonicAtomicNumber(Element("Mn"), new FormalCharge(-1)));
+            elements.AddInfeasibleFormalCharge(g, new FormalCharge(2));
+            elements.AddInfeasibleChemicalElementCategory(a, SuperAtomicSymbol.ChemicalElementCategories.Lanthanide);
+
+            var polyhedra = Extractor.CoordinationPolyhedronConstraints;
+            polyhedra.AddFeasibleCoordinationCompositions(a, Composition(q, 4));
+            polyhedra.AddFeasibleCoordinationCompositions(a, Composition(q, 6));
+            polyhedra.AddFeasibleCovalentCoordinationCompositions(a, Composition(q, 4));
+            polyhedra.AddFeasibleIonicCoordinationCompositions(a, Composition(q, 6));
+            polyhedra.AddFeasibleCoordinationSymmetry(a, CoordinationPolyhedronConstraints.PointSymmetries.S4);
+            polyhedra.AddFeasibleCoordinationSymmetry(a, CoordinationPolyhedronConstraints.PointSymmetries.m);
+            polyhedra.AddInfeasibleCoordinationCompositions(q, Composition(a, 2, q, 1));
+            polyhedra.AddInfeasibleCovalentCoordinationCompositions(q, Composition(a, 3));
+            polyhedra.AddInfeasibleIonicCoordinationCompositions(q, Composition(g, 1, a, 1));
+
+            var linkings = Extractor.CoordinationLinkingConstraints;
+            linkings.AddFeasibleVertexSharing(q, Composition(a, 2, q, 1));
+            linkings.AddFeasibleEdgeSharing(q, Composition(a, 2));
+            linkings.AddFeasibleFaceSharing(a, Composition(q, 4));
+            linkings.AddInfeasibleVertexSharedSuperChemicalElements(a, g);
+            linkings.AddInfeasibleEdgeSharedSuperChemicalElements(a, a);
+            linkings.AddInfeasibleEdgeSharedSuperChemicalElements(a, g);
+            linkings.AddInfeasibleFaceSharedSuperChemicalElements(a, a);
+            Extractor.GeometricalFrustrationConstraints.AddFeasibleVertexSharingFrustrations(q, a);
+            Extractor.GeometricalFrustrationConstraints.AddFeasibleEdgeSharingFrustrations(a, a);
+            Extractor.GeometricalFrustrationConstraints.AddFeasibleFaceSharingFrustrations(a, g);
+
+            var composition = Extractor.ChemicalCompositionConstraints;
+            composition.IsFeasiblePartialOccupation = true;
+            composition.MaxNumAtomsPerUnitCell = 120;
+            composition.MaxNumChemicalElements = 4;
+            composition.FeasibleNumChemicalElements = 3;
+            composition.FeasibleNumAnionicChemicalElements = 1;
+            composition.FeasibleNumCationicChemicalElements = 2;
+            composition.FeasibleSuperChemicalSystem.Add(a);
+            composition.FeasibleSuperChemicalSystem.Add(g);
+            composition.FeasibleSuperChemicalSystem.Add(q);
+            composition.NecessarySuperChemicalElements.Add(a);
+            composition.NecessarySuperChemicalElements.Add(q);
+            composition.InfeasibleSuperChemicalElements.Add(g);
+
+            var environments = Extractor.AtomicEnvironmentConstraints;
+            environments.MustIdentifyAtomSite = true;
+            environments.MustIdentifySiteSymmetry = false;
+            environments.MustIdentifyCoordinationPolyhedron = false;
+            environments.MustIdensityCoordinationPolyhedraLinking = false;
+            environments.MaxNumAtomicEnvironment = 12;
+            environments.MaxNumAnionicEnvironment = 5;
+            environments.MaxNumCationicEnvironment = 6;
+            environments.MaxNumAtomicEnvironmentPerElement = 4;
+            environments.MaxNumAtomicEnvironmentPerAnionicElement = 2;
+            environments.MaxNumAtomicEnvironmentPerCationicElement = 3;
+
+            Extractor.SubstructureDefinition.MaxCorrelationRadius = 4.5;
+            Extractor.SubstructureDefinition.MaxCorrelationDistanceThresholdRatio = 1.5;
+            Extractor.SubstructureDefinition.SuperChemicalSystem.Add(a);
+            Extractor.SubstructureDefinition.SuperChemicalSystem.Add(q);
+        }
+
+        private static AtomicNumber Element(string symbol)
+        {
+            return ElementSymbol.ParseElementSymbol(symbol).ToAtomicNumber();
+        }
+
+        private static ChemicalComposition<SuperAtomicSymbol> Composition(SuperAtomicSymbol symbol, ushort count, SuperAtomicSymbol other = null, ushort otherCount = 0)
+        {
+            var composition = new ChemicalComposition<SuperAtomicSymbol>();
+            composition.Add(symbol, count);
+            if (other != null)
+                composition.Add(other, otherCount);
+            return composition;
+        }
+
+        private static string Write(string filePath)
+        {
+            new CrystalExtractionFileWriter { FilePath = filePath }.CreateFile();
+            return File.ReadAllText(filePath);
+        }
+
+        [DllImport("libc")]
+        private static extern int dup(int fd);
+
+        [DllImport("libc")]
+        private static extern int dup2(int fd, int fd2);
+
+        [DllImport("libc")]
+        private static extern int close(int fd);
+    }
+}
