@@ -1,5 +1,6 @@
 using ChemToolkit.Generic;
 using Torsalix.ApplicationServices;
+using Torsalix.IO.CrystalExtraction;
 using Torsalix.MathematicalCrystalChemistry.ChemicalElements;
 using Torsalix.MathematicalCrystalChemistry.Extraction;
 
@@ -76,6 +77,30 @@ namespace Torsalix.Tests
             Assert.True(shownChecked);
             Assert.Equal(new[] { "AtomicEnvironmentConstraintForm", "ChemicalCompositionConstraintForm" }, pages);
             Assert.Equal(ushort.MaxValue, CrystalExtractor.AtomicEnvironmentConstraints.MaxNumAnionicEnvironment);
+        }
+
+        [Fact]
+        public void OpenFileOnTheCompositionPageReloadsALimitThatTheFileLeavesUnset()
+        {
+            string file = Path.GetTempFileName();
+            CrystalExtractor.ChemicalCompositionConstraints = new ChemicalCompositionConstraints();
+            new CrystalExtractionFileWriter { FilePath = file }.CreateFile();
+            CrystalExtractor.ExtractionFormType = CrystalExtractor.ExtractionFormTypes.ChemicalCompositionConstraints;
+            bool shownUnset = false;
+
+            var pages = FormDriver.Run(CrystalExtractor.Execute, page =>
+            {
+                FormDriver.Find<CheckBox>(page, "maxNumAtomsConstraintCheckBox").Checked = true;
+                FormDriver.Find<NumericUpDown>(page, "maxNumAtomsUpDown").Value = 5;
+                FormDriver.ClickMenu(page, "openFileMenuItem");
+                shownUnset = !FormDriver.Find<CheckBox>(page, "maxNumAtomsConstraintCheckBox").Checked;
+                page.Close();
+            }, dialog => FormDriver.OpenFile(dialog, file));
+
+            Assert.Equal(new[] { "ChemicalCompositionConstraintForm", "DialogForm" }, pages);
+            Assert.True(shownUnset);
+            Assert.Equal(ushort.MaxValue, CrystalExtractor.ChemicalCompositionConstraints.MaxNumAtomsPerUnitCell);
+            File.Delete(file);
         }
     }
 }

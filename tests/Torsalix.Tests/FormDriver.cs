@@ -11,12 +11,20 @@ namespace Torsalix.Tests
         {
             var shownPages = new List<string>();
             Form current = null;
+            DateTime shownAt = DateTime.Now;
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (sender, e) =>
             {
                 Form page = Application.OpenForms.Cast<Form>().LastOrDefault(form => form.Visible && form.Modal);
+                if (page != null && page == current && DateTime.Now - shownAt > TimeSpan.FromSeconds(30))
+                {
+                    // A page that a step left open (a message box, say) is closed so that the test fails instead of hanging.
+                    shownPages.Add("stuck");
+                    page.Close();
+                }
                 if (page == null || page == current)
                     return;
+                shownAt = DateTime.Now;
                 current = page;
                 shownPages.Add(page.GetType().Name);
                 // The step runs after this tick returns, so a message box it opens does not stop the timer.
@@ -44,6 +52,25 @@ namespace Torsalix.Tests
         public static void Click(Form page, string name)
         {
             Find<Button>(page, name).PerformClick();
+        }
+
+        public static void ClickMenu(Form page, string name)
+        {
+            page.Controls.OfType<MenuStrip>().SelectMany(menu => Items(menu.Items)).Single(item => item.Name == name).PerformClick();
+        }
+
+        private static IEnumerable<ToolStripItem> Items(ToolStripItemCollection items)
+        {
+            return items.Cast<ToolStripItem>().SelectMany(item => item is ToolStripDropDownItem menu ? Items(menu.DropDownItems).Prepend(item) : new[] { item });
+        }
+
+        /// <summary>
+        /// Answers the file dialog that a menu opened: types the path and presses Open.
+        /// </summary>
+        public static void OpenFile(Form dialog, string path)
+        {
+            dialog.Controls.OfType<ComboBox>().First(box => box.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            dialog.Controls.OfType<Button>().Single(button => button.Text == "Open").PerformClick();
         }
     }
 }
