@@ -13,15 +13,17 @@ namespace Torsalix.Tests
     public class ExtractionWizardTests
     {
         [Fact]
-        public void ExecuteWritesTheInputFileIntoANewWorkFolderAndStartsTheSolverWithIt()
+        public void TheWizardFromTheWelcomeChoiceWritesTheInputFileAndStartsTheSolverWithIt()
         {
             string work = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName(), "work & dir");
-            Extractor.ComputerSetting.WorkFolderPath = work;
-            Extractor.ComputerSetting.CrystalOutputCriterion = Criterions.Substructure_type;
-            Extractor.ExtractionFormType = Extractor.ExtractionFormTypes.OutputModeSelect;
+            Directory.CreateDirectory(work);
+            ResetStores();
             string solverOutput = Path.GetTempFileName();
             string currentDirectory = Directory.GetCurrentDirectory();
             List<string> pages;
+            // The welcome window's choice, as Program.Main runs it before CrystalExtractor.Execute.
+            WelcomeFormTests.Choose("extractButton");
+            Action<Form> next = page => FormDriver.Click(page, "nextButton");
             // The solver inherits standard output, so it is sent to a file while the solver starts.
             using (var output = new FileStream(solverOutput, FileMode.Create))
             {
@@ -31,9 +33,11 @@ namespace Torsalix.Tests
                 {
                     // CodeBase, not the shadow copy's Location: the solver lies beside the original.
                     Directory.SetCurrentDirectory(Path.GetDirectoryName(new Uri(typeof(Extractor).Assembly.CodeBase).LocalPath));
-                    pages = FormDriver.Run(Extractor.Execute,
-                        page => { FormDriver.Find<RadioButton>(page, "crystalStructureTypeRadioButton").Checked = true; FormDriver.Click(page, "nextButton"); },
-                        page => FormDriver.Click(page, "executeButton"));
+                    pages = KeepingConfigFile(() => FormDriver.Run(Extractor.Execute,
+                        page => { FormDriver.Find<TextBox>(page, "cifFolderTextBox").Text = work; FormDriver.Find<TextBox>(page, "outputFolderTextBox").Text = work; next(page); },
+                        next, next, next, next, next, next, next, next, next,
+                        page => { FormDriver.Find<RadioButton>(page, "crystalStructureTypeRadioButton").Checked = true; next(page); },
+                        page => FormDriver.Click(page, "executeButton")));
                 }
                 finally
                 {
@@ -53,7 +57,10 @@ namespace Torsalix.Tests
             Assert.NotNull(completion);
             completion.Invoke(new Action(completion.Close));
 
-            Assert.Equal(new[] { "CrystalExtractionOutputModeSelectForm", "CrystalExtractionExecutionForm" }, pages);
+            Assert.Equal(new[] { "CrystalExtractionComputerSettingForm", "ChemicalElementFeasibilityForm", "ChemicalElementInfeasibilityForm",
+                "CoordinationPolyhedronFeasibilityForm", "CoordinationPolyhedronInfeasibilityForm", "VertexSharingConstraintForm", "EdgeSharingConstraintForm",
+                "FaceSharingConstraintForm", "ChemicalCompositionConstraintForm", "AtomicEnvironmentConstraintForm", "CrystalExtractionOutputModeSelectForm",
+                "CrystalExtractionExecutionForm" }, pages);
             Assert.Equal(Criterions.Crystal_structure_type, Extractor.ComputerSetting.CrystalOutputCriterion);
             string inputFile = Assert.Single(Directory.GetFiles(work));
             Assert.Contains("crystal extraction, input file " + inputFile + "\n&CRYSTAL_EXTRACTION_COMPUTER_SETTINGS\n", File.ReadAllText(solverOutput));
@@ -88,11 +95,10 @@ namespace Torsalix.Tests
             string work = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName(), "work dir");
             Directory.CreateDirectory(cif);
             Directory.CreateDirectory(work);
-            string configFile = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
-            string configText = File.Exists(configFile) ? File.ReadAllText(configFile) : null;
             Extractor.ComputerSetting = new CrystalExtractionComputerSetting();
             Extractor.ExtractionFormType = Extractor.ExtractionFormTypes.ComputerSettings;
-            try
+
+            var settings = KeepingConfigFile(() =>
             {
                 var pages = FormDriver.Run(Extractor.Execute, page =>
                 {
@@ -100,22 +106,15 @@ namespace Torsalix.Tests
                     FormDriver.Find<TextBox>(page, "outputFolderTextBox").Text = work;
                     FormDriver.Click(page, "nextButton");
                 });
-
                 Assert.Equal(new[] { "CrystalExtractionComputerSettingForm", "ChemicalElementFeasibilityForm" }, pages);
                 // The next start reads the same file through ConfigurationManager.AppSettings.
-                var settings = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings;
-                Assert.Equal(cif, settings["CifDatabaseFolderPath"].Value);
-                Assert.Equal(work, settings["CrystalExtractionWorkFolderPath"].Value);
-            }
-            finally
-            {
-                Directory.Delete(Path.GetDirectoryName(cif), true);
-                Directory.Delete(Path.GetDirectoryName(work), true);
-                if (configText == null)
-                    File.Delete(configFile);
-                else
-                    File.WriteAllText(configFile, configText);
-            }
+                return ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings;
+            });
+
+            Assert.Equal(cif, settings["CifDatabaseFolderPath"].Value);
+            Assert.Equal(work, settings["CrystalExtractionWorkFolderPath"].Value);
+            Directory.Delete(Path.GetDirectoryName(cif), true);
+            Directory.Delete(Path.GetDirectoryName(work), true);
         }
 
         [Fact]
@@ -128,6 +127,26 @@ namespace Torsalix.Tests
             FormDriver.Run(Extractor.Execute, page => { shown = FormDriver.Find<CheckBox>(page, "enableSymmetrizationCheckBox").Checked; page.Close(); });
 
             Assert.Equal(Extractor.ComputerSetting.EnableSymmetrization, shown);
+        }
+
+        /// <summary>
+        /// The computer-settings page saves its folders into the test host's config file; it is put back afterwards.
+        /// </summary>
+        private static T KeepingConfigFile<T>(Func<T> run)
+        {
+            string configFile = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
+            string configText = File.Exists(configFile) ? File.ReadAllText(configFile) : null;
+            try
+            {
+                return run();
+            }
+            finally
+            {
+                if (configText == null)
+                    File.Delete(configFile);
+                else
+                    File.WriteAllText(configFile, configText);
+            }
         }
 
         private static void ResetStores()

@@ -39,7 +39,7 @@ namespace Torsalix.Tests
             Assert.Equal(CrystalExtractor.ExtractionFormTypes.ComputerSettings, CrystalExtractor.ExtractionFormType);
         }
 
-        private static WelcomeForm Choose(string button)
+        internal static WelcomeForm Choose(string button)
         {
             var form = new WelcomeForm();
             form.Show();
