@@ -514,6 +514,7 @@ public partial class CrystalPredictionSupercomputerConfigurationForm : Form
 
     private bool TryReadExecutionFlags()
     {
+        SupercomputingSupporter.JobScriptWriter.ClearExecutionFlags();
         foreach (string? flag in executionFlagsListBox.Items)
         {
             SupercomputingSupporter.JobScriptWriter.AddExecutionFlag(flag);
@@ -548,6 +549,7 @@ public partial class CrystalPredictionSupercomputerConfigurationForm : Form
 
     private bool TryReadJobSubmitFlags()
     {
+        SupercomputingSupporter.JobSubmissionScriptWriter.ClearJobSubmissionFlags();
         foreach (string? flag in jobSubmissionFlagsListBox.Items)
         {
             SupercomputingSupporter.JobSubmissionScriptWriter.AddJobSubmissionFlag(flag);
