@@ -69,6 +69,22 @@ namespace Torsalix.Tests
         }
 
         [Fact]
+        public void TheSubstructureChoiceGoesThroughTheSubstructurePageAndBackReturnsToTheChoice()
+        {
+            ResetStores();
+            Extractor.ExtractionFormType = Extractor.ExtractionFormTypes.OutputModeSelect;
+
+            var pages = FormDriver.Run(Extractor.Execute,
+                page => { FormDriver.Find<RadioButton>(page, "substructureTypeRadioButton").Checked = true; FormDriver.Click(page, "nextButton"); },
+                page => FormDriver.Click(page, "backButton"),
+                messageBox => messageBox.Close());
+
+            // Back stores the page's fields too, and tells that no substructure is defined yet.
+            Assert.Equal(new[] { "CrystalExtractionOutputModeSelectForm", "SubstructureDefinitionForm", "MessageBoxForm", "CrystalExtractionOutputModeSelectForm" }, pages);
+            Assert.Equal(Criterions.Substructure_type, Extractor.ComputerSetting.CrystalOutputCriterion);
+        }
+
+        [Fact]
         public void OpenFileReloadsEverySectionTheWizardWrote()
         {
             string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());

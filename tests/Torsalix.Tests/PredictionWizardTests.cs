@@ -103,7 +103,7 @@ namespace Torsalix.Tests
             string[] listed = null;
 
             FormDriver.Run(() => new CrystalPredictionChemicalCompositionForm().ShowDialog(),
-                page => ((ToolStripMenuItem)FormDriver.Find<MenuStrip>(page, "menuStrip").Items["toolMenuItem"]).DropDownItems["exhaustiveChemicalCompositionMenuItem"].PerformClick(),
+                page => FormDriver.ClickMenu(page, "exhaustiveChemicalCompositionMenuItem"),
                 menu => FormDriver.Click(menu, "generateButton"),
                 page =>
                 {
