@@ -48,14 +48,7 @@ namespace Torsalix.Tests
             }
             // The solver's Exited handler shows a message box on a thread-pool thread; it is closed
             // here so that no dialog outlives the test.
-            Form completion = null;
-            for (int i = 0; i < 400 && completion == null; i++)
-            {
-                Thread.Sleep(50);
-                completion = Application.OpenForms.Cast<Form>().ToArray().FirstOrDefault(form => form.GetType().Name == "MessageBoxForm" && form.IsHandleCreated);
-            }
-            Assert.NotNull(completion);
-            completion.Invoke(new Action(completion.Close));
+            Assert.True(FormDriver.CloseSolverMessageBox());
 
             Assert.Equal(new[] { "CrystalExtractionComputerSettingForm", "ChemicalElementFeasibilityForm", "ChemicalElementInfeasibilityForm",
                 "CoordinationPolyhedronFeasibilityForm", "CoordinationPolyhedronInfeasibilityForm", "VertexSharingConstraintForm", "EdgeSharingConstraintForm",

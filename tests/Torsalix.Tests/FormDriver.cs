@@ -44,6 +44,18 @@ namespace Torsalix.Tests
             return shownPages;
         }
 
+        /// <summary>
+        /// Waits for the message box that the solver's Exited handler shows on a pool thread, and closes it.
+        /// </summary>
+        public static bool CloseSolverMessageBox()
+        {
+            Form messageBox = null;
+            for (int i = 0; i < 1000 && messageBox == null; i++, Thread.Sleep(20))
+                messageBox = Application.OpenForms.Cast<Form>().ToArray().FirstOrDefault(form => form.GetType().Name == "MessageBoxForm" && form.IsHandleCreated);
+            messageBox?.Invoke(new Action(messageBox.Close));
+            return messageBox != null;
+        }
+
         public static T Find<T>(Form page, string name) where T : Control
         {
             return (T)page.Controls.Find(name, true).Single();

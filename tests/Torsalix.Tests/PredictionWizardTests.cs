@@ -36,10 +36,7 @@ namespace Torsalix.Tests
                 Directory.SetCurrentDirectory(previous);
             }
             // The solver's Exited handler shows a message box on a pool thread; it is closed here.
-            Form messageBox = null;
-            for (int i = 0; i < 1500 && messageBox == null; i++, Thread.Sleep(20))
-                messageBox = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.GetType().Name == "MessageBoxForm");
-            messageBox?.Invoke(new Action(messageBox.Close));
+            bool completed = FormDriver.CloseSolverMessageBox();
             stop.Cancel();
             watcher.Join();
 
@@ -49,7 +46,7 @@ namespace Torsalix.Tests
             string inputFile = Directory.GetFiles(work).Single();
             Assert.Contains("\tNa+_4  Cl-_4    100", File.ReadAllLines(inputFile));
             Assert.True(Directory.Exists(Path.Combine(work, "Factory")) && Directory.Exists(Path.Combine(work, "DesignedCrystals")));
-            Assert.NotNull(messageBox);
+            Assert.True(completed);
             Assert.Contains("C++/Torsalix 2026.exe\0--crystal=prediction\0-i\0" + inputFile, solverCommandLine);
         }
 
