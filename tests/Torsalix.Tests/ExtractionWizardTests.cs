@@ -1,5 +1,4 @@
 using System.Configuration;
-using System.Runtime.InteropServices;
 using ChemToolkit.Generic;
 using Torsalix.ApplicationServices;
 using Torsalix.IO.CrystalExtraction;
@@ -18,37 +17,16 @@ namespace Torsalix.Tests
             string work = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName(), "work & dir");
             Directory.CreateDirectory(work);
             ResetStores();
-            string solverOutput = Path.GetTempFileName();
-            string currentDirectory = Directory.GetCurrentDirectory();
-            List<string> pages;
+            List<string> pages = null;
             // The welcome window's choice, as Program.Main runs it before CrystalExtractor.Execute.
             WelcomeFormTests.Choose("extractButton");
             Action<Form> next = page => FormDriver.Click(page, "nextButton");
-            // The solver inherits standard output, so it is sent to a file while the solver starts.
-            using (var output = new FileStream(solverOutput, FileMode.Create))
-            {
-                int standardOutput = dup(1);
-                dup2(output.SafeFileHandle.DangerousGetHandle().ToInt32(), 1);
-                try
-                {
-                    // CodeBase, not the shadow copy's Location: the solver lies beside the original.
-                    Directory.SetCurrentDirectory(Path.GetDirectoryName(new Uri(typeof(Extractor).Assembly.CodeBase).LocalPath));
-                    pages = KeepingConfigFile(() => FormDriver.Run(Extractor.Execute,
-                        page => { FormDriver.Find<TextBox>(page, "cifFolderTextBox").Text = work; FormDriver.Find<TextBox>(page, "outputFolderTextBox").Text = work; next(page); },
-                        next, next, next, next, next, next, next, next, next,
-                        page => { FormDriver.Find<RadioButton>(page, "crystalStructureTypeRadioButton").Checked = true; next(page); },
-                        page => FormDriver.Click(page, "executeButton")));
-                }
-                finally
-                {
-                    dup2(standardOutput, 1);
-                    close(standardOutput);
-                    Directory.SetCurrentDirectory(currentDirectory);
-                }
-            }
-            // The solver's Exited handler shows a message box on a thread-pool thread; it is closed
-            // here so that no dialog outlives the test.
-            Assert.True(FormDriver.CloseSolverMessageBox());
+
+            string solverOutput = FormDriver.RunWithSolver(() => pages = KeepingConfigFile(() => FormDriver.Run(Extractor.Execute,
+                page => { FormDriver.Find<TextBox>(page, "cifFolderTextBox").Text = work; FormDriver.Find<TextBox>(page, "outputFolderTextBox").Text = work; next(page); },
+                next, next, next, next, next, next, next, next, next,
+                page => { FormDriver.Find<RadioButton>(page, "crystalStructureTypeRadioButton").Checked = true; next(page); },
+                page => FormDriver.Click(page, "executeButton"))));
 
             Assert.Equal(new[] { "CrystalExtractionComputerSettingForm", "ChemicalElementFeasibilityForm", "ChemicalElementInfeasibilityForm",
                 "CoordinationPolyhedronFeasibilityForm", "CoordinationPolyhedronInfeasibilityForm", "VertexSharingConstraintForm", "EdgeSharingConstraintForm",
@@ -56,9 +34,8 @@ namespace Torsalix.Tests
                 "CrystalExtractionExecutionForm" }, pages);
             Assert.Equal(Criterions.Crystal_structure_type, Extractor.ComputerSetting.CrystalOutputCriterion);
             string inputFile = Assert.Single(Directory.GetFiles(work));
-            Assert.Contains("crystal extraction, input file " + inputFile + "\n&CRYSTAL_EXTRACTION_COMPUTER_SETTINGS\n", File.ReadAllText(solverOutput));
+            Assert.Contains("crystal extraction, input file " + inputFile + "\n&CRYSTAL_EXTRACTION_COMPUTER_SETTINGS\n", solverOutput);
             Directory.Delete(Path.GetDirectoryName(work), true);
-            File.Delete(solverOutput);
         }
 
         [Fact]
@@ -282,14 +259,5 @@ namespace Torsalix.Tests
             new CrystalExtractionFileWriter { FilePath = filePath }.CreateFile();
             return File.ReadAllText(filePath);
         }
-
-        [DllImport("libc")]
-        private static extern int dup(int fd);
-
-        [DllImport("libc")]
-        private static extern int dup2(int fd, int fd2);
-
-        [DllImport("libc")]
-        private static extern int close(int fd);
     }
 }

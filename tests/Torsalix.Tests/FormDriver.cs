@@ -1,3 +1,5 @@
+using System.Runtime.InteropServices;
+
 namespace Torsalix.Tests
 {
     /// <summary>
@@ -45,15 +47,40 @@ namespace Torsalix.Tests
         }
 
         /// <summary>
-        /// Waits for the message box that the solver's Exited handler shows on a pool thread, and closes it.
+        /// Runs a wizard from the program's folder, where it finds the stand-in solver, and returns what
+        /// the solver printed, or null when its completion message box never came.
         /// </summary>
-        public static bool CloseSolverMessageBox()
+        public static string RunWithSolver(Action runWizard)
         {
+            string solverOutput = Path.GetTempFileName();
+            string currentDirectory = Directory.GetCurrentDirectory();
+            // The solver inherits standard output, so it is sent to a file while the solver starts.
+            using (var output = new FileStream(solverOutput, FileMode.Create))
+            {
+                int standardOutput = dup(1);
+                dup2(output.SafeFileHandle.DangerousGetHandle().ToInt32(), 1);
+                try
+                {
+                    // CodeBase, not the shadow copy's Location: the solver lies beside the original.
+                    Directory.SetCurrentDirectory(Path.GetDirectoryName(new Uri(typeof(Torsalix.Forms.WelcomeForm).Assembly.CodeBase).LocalPath));
+                    runWizard();
+                }
+                finally
+                {
+                    dup2(standardOutput, 1);
+                    close(standardOutput);
+                    Directory.SetCurrentDirectory(currentDirectory);
+                }
+            }
+            // The solver's Exited handler shows a message box on a pool thread once the solver has
+            // ended; it is closed here so that no dialog outlives the test.
             Form messageBox = null;
             for (int i = 0; i < 1000 && messageBox == null; i++, Thread.Sleep(20))
                 messageBox = Application.OpenForms.Cast<Form>().ToArray().FirstOrDefault(form => form.GetType().Name == "MessageBoxForm" && form.IsHandleCreated);
             messageBox?.Invoke(new Action(messageBox.Close));
-            return messageBox != null;
+            string printed = messageBox == null ? null : File.ReadAllText(solverOutput);
+            File.Delete(solverOutput);
+            return printed;
         }
 
         public static T Find<T>(Form page, string name) where T : Control
@@ -84,5 +111,14 @@ namespace Torsalix.Tests
             dialog.Controls.OfType<ComboBox>().First(box => box.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
             dialog.Controls.OfType<Button>().Single(button => button.Text == "Open").PerformClick();
         }
+
+        [DllImport("libc")]
+        private static extern int dup(int fd);
+
+        [DllImport("libc")]
+        private static extern int dup2(int fd, int fd2);
+
+        [DllImport("libc")]
+        private static extern int close(int fd);
     }
 }

@@ -16,29 +16,12 @@ namespace Torsalix.Tests
         {
             string work = NewFolder();
             Start(CrystalPredictor.OperationModes.Execution);
-            // The solver runs for a moment only, so its command line is looked for from the start.
-            var stop = new CancellationTokenSource();
-            string solverCommandLine = null;
-            var watcher = new Thread(() => solverCommandLine = FindCommandLine(work, stop.Token));
-            watcher.Start();
-            string previous = Directory.GetCurrentDirectory();
-            Directory.SetCurrentDirectory(Path.GetDirectoryName(new Uri(typeof(CrystalPredictor).Assembly.CodeBase).LocalPath));
-            List<string> pages;
-            try
-            {
-                pages = FormDriver.Run(CrystalPredictor.Execute,
-                    page => { FormDriver.Find<TextBox>(page, "workFolderTextBox").Text = work; Next(page); },
-                    page => { AddRequest(page, "Na+_4Cl-_4", 100); Next(page); },
-                    Next, Next, Next, Next, Next, page => FormDriver.Click(page, "executeButton"));
-            }
-            finally
-            {
-                Directory.SetCurrentDirectory(previous);
-            }
-            // The solver's Exited handler shows a message box on a pool thread; it is closed here.
-            bool completed = FormDriver.CloseSolverMessageBox();
-            stop.Cancel();
-            watcher.Join();
+            List<string> pages = null;
+
+            string solverOutput = FormDriver.RunWithSolver(() => pages = FormDriver.Run(CrystalPredictor.Execute,
+                page => { FormDriver.Find<TextBox>(page, "workFolderTextBox").Text = work; Next(page); },
+                page => { AddRequest(page, "Na+_4Cl-_4", 100); Next(page); },
+                Next, Next, Next, Next, Next, page => FormDriver.Click(page, "executeButton")));
 
             Assert.Equal(new[] { "CrystalPredictionComputerSettingForm", "CrystalPredictionChemicalCompositionForm", "AtomicRadiusForm",
                 "CoordinationNumberConstraintForm", "InitialStructureGenerationModeSelectForm", "RandomInitialStructureGeneratingForm",
@@ -46,8 +29,7 @@ namespace Torsalix.Tests
             string inputFile = Directory.GetFiles(work).Single();
             Assert.Contains("\tNa+_4  Cl-_4    100", File.ReadAllLines(inputFile));
             Assert.True(Directory.Exists(Path.Combine(work, "Factory")) && Directory.Exists(Path.Combine(work, "DesignedCrystals")));
-            Assert.True(completed);
-            Assert.Contains("C++/Torsalix 2026.exe\0--crystal=prediction\0-i\0" + inputFile, solverCommandLine);
+            Assert.Contains("crystal prediction, input file " + inputFile + "\n&CRYSTAL_PREDICTION_COMPUTER_SETTINGS\n", solverOutput);
         }
 
         [Fact]
@@ -243,28 +225,6 @@ namespace Torsalix.Tests
         private static string NewFolder()
         {
             return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
-        }
-
-        /// <summary>
-        /// Scans /proc for a process whose command line (arguments joined by NUL) holds the text.
-        /// </summary>
-        private static string FindCommandLine(string text, CancellationToken stop)
-        {
-            while (!stop.IsCancellationRequested)
-            {
-                foreach (string process in Directory.GetDirectories("/proc"))
-                {
-                    try
-                    {
-                        string commandLine = File.ReadAllText(Path.Combine(process, "cmdline"));
-                        if (commandLine.Contains(text))
-                            return commandLine;
-                    }
-                    catch (IOException) { }
-                    catch (UnauthorizedAccessException) { }
-                }
-            }
-            return null;
         }
     }
 }
