@@ -104,12 +104,17 @@ namespace Torsalix.Tests
         }
 
         /// <summary>
-        /// Answers the file dialog that a menu opened: types the path and presses Open.
+        /// Answers the file dialog that a menu opened: types the file's folder and presses Open, then the path
+        /// and Open. Mono's dialog starts in the folder it was last used in, or Desktop if that is gone, and
+        /// takes no file while that folder does not exist.
         /// </summary>
         public static void OpenFile(Form dialog, string path)
         {
-            dialog.Controls.OfType<ComboBox>().First(box => box.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-            dialog.Controls.OfType<Button>().Single(button => button.Text == "Open").PerformClick();
+            foreach (string typed in new[] { Path.GetDirectoryName(path), path })
+            {
+                dialog.Controls.OfType<ComboBox>().First(box => box.DropDownStyle == ComboBoxStyle.DropDown).Text = typed;
+                dialog.Controls.OfType<Button>().Single(button => button.Text == "Open").PerformClick();
+            }
         }
 
         [DllImport("libc")]
