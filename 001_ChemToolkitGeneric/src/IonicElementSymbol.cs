@@ -168,9 +168,9 @@ namespace ChemToolkit.Generic
 				//This is for specific things such as "C" is [C+0]
 			else if(Regex.IsMatch(symbolText, @"([A-Z]{1}[a-z]?)"))
 			{
-				// With no sign present, the whole text becomes the element symbol and the charge
+				// With no sign present, the matched letters become the element symbol and the charge
 				// is 0, so "C" reads as C with charge 0.
-				ElementSymbol elementSymbol = new ElementSymbol(symbolText);
+				ElementSymbol elementSymbol = new ElementSymbol(Regex.Match(symbolText, @"([A-Z]{1}[a-z]?)").Value);
 				FormalCharge formalCharge = new FormalCharge(0);
 				ionicElementSymbol = new IonicElementSymbol(elementSymbol, formalCharge);
 				return true;
