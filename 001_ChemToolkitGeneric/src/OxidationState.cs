@@ -269,24 +269,34 @@ public class OxidationState : ICloneable, IComparable
             }
             else
             {
-                // Reached only when no digit precedes a sign, so a lone "-" anywhere in the text
-                // means a charge of -1, and this test runs before the "+" test.
-                Regex anionicSingleSignRegex = new Regex(@"[-]{1}");
+                // Reached only when no digit precedes a sign, so a "-" anywhere in the text means a
+                // negative charge whose magnitude is the digits after it, or 1 if there are none,
+                // and this test runs before the "+" test.
+                Regex anionicSingleSignRegex = new Regex(@"[-]{1}(\d*)");
                 Match anionicSingleSignMatch = anionicSingleSignRegex.Match(oxidationStateName);
                 if (anionicSingleSignMatch.Success == true)
                 {
                     oxidationState = new OxidationState();
                     oxidationState._charge = -1;
+                    if (anionicSingleSignMatch.Groups[1].Length > 0)
+                    {
+                        oxidationState._charge = Convert.ToInt16(anionicSingleSignMatch.Groups[1].ToString());
+                        oxidationState._charge *= -1;
+                    }
                     return true;
                 }
                 else
                 {
-                    Regex cationicSingleSignRegex = new Regex(@"[+]{1}");
+                    Regex cationicSingleSignRegex = new Regex(@"[+]{1}(\d*)");
                     Match cationicSingleSignMatch = cationicSingleSignRegex.Match(oxidationStateName);
                     if (cationicSingleSignMatch.Success == true)
                     {
                         oxidationState = new OxidationState();
                         oxidationState._charge = 1;
+                        if (cationicSingleSignMatch.Groups[1].Length > 0)
+                        {
+                            oxidationState._charge = Convert.ToInt16(cationicSingleSignMatch.Groups[1].ToString());
+                        }
                         return true;
                     }
                 }
