@@ -1110,7 +1110,7 @@ namespace Torsalix.Forms.CrystalExtraction
             // 
             // infeasibleIonicCoordinationCompositionConstrainButton
             // 
-            this.infeasibleIonicCoordinationCompositionConstrainButton.Enabled = false;
+            this.infeasibleIonicCoordinationCompositionConstrainButton.Enabled = true;
             this.infeasibleIonicCoordinationCompositionConstrainButton.Location = new System.Drawing.Point(78, 9);
             this.infeasibleIonicCoordinationCompositionConstrainButton.Name = "infeasibleIonicCoordinationCompositionConstrainButton";
             this.infeasibleIonicCoordinationCompositionConstrainButton.Size = new System.Drawing.Size(91, 36);
@@ -1232,7 +1232,7 @@ namespace Torsalix.Forms.CrystalExtraction
             // 
             // infeasibleCovalentCoordinationCompositionConstrainButton
             // 
-            this.infeasibleCovalentCoordinationCompositionConstrainButton.Enabled = false;
+            this.infeasibleCovalentCoordinationCompositionConstrainButton.Enabled = true;
             this.infeasibleCovalentCoordinationCompositionConstrainButton.Location = new System.Drawing.Point(78, 9);
             this.infeasibleCovalentCoordinationCompositionConstrainButton.Name = "infeasibleCovalentCoordinationCompositionConstrainButton";
             this.infeasibleCovalentCoordinationCompositionConstrainButton.Size = new System.Drawing.Size(91, 36);
