@@ -167,7 +167,7 @@ namespace Torsalix.Forms.CrystalExtraction
             ComputerSetting.EnableCovalentBonds = this.enableCovalentBondCheckBox.Checked;
 
             double chemicalBondingThresholdNumber = 0.0;
-            // The handler throws on a parse failure. By then the folder paths and any earlier
+            // A parse failure shows a message and returns. By then the folder paths and any earlier
             // values are already stored in ComputerSetting.
             if (double.TryParse(this.chemicalBondThresholdMaskedTextBox.Text, out chemicalBondingThresholdNumber))
             {
@@ -176,7 +176,8 @@ namespace Torsalix.Forms.CrystalExtraction
 
             else
             {
-                throw new InvalidOperationException("Could not read the ratio of chemical bonding criterion.");
+                MessageBox.Show("Could not read the ratio of chemical bonding criterion.");
+                return;
             }
 
             double lowerBoundDistance = 0.0;
@@ -187,7 +188,8 @@ namespace Torsalix.Forms.CrystalExtraction
 
             else
             {
-                throw new InvalidOperationException("Could not read lower bound of feasible interatomic distance..");
+                MessageBox.Show("Could not read lower bound of feasible interatomic distance..");
+                return;
             }
 
             double thresholdOverlapedDistance = 0.0;
@@ -198,7 +200,8 @@ namespace Torsalix.Forms.CrystalExtraction
 
             else
             {
-                throw new InvalidOperationException("Could not read threshold interatomic distance to regard the same position.");
+                MessageBox.Show("Could not read threshold interatomic distance to regard the same position.");
+                return;
             }
 
             double spaceGroupPrecision = 0.0;
@@ -208,7 +211,8 @@ namespace Torsalix.Forms.CrystalExtraction
             }
             else
             {
-                throw new InvalidOperationException("Could not read space group precision.");
+                MessageBox.Show("Could not read space group precision.");
+                return;
             }
 
             ushort minSpaceGroupNumber = 1;
