@@ -43,8 +43,9 @@ namespace Torsalix.Forms.CrystalPrediction
             InitializeIonicRadiusCustimizers();
             exclusiveRadiusRatioMaskedTextBox.Text =
                 AtomicCoordinationConstraints.ExclusiveRadiusRatio.ToString("F3");
-            exclusiveRadiusRatioTrackBar.Value =
-                (int)(1000 * AtomicCoordinationConstraints.ExclusiveRadiusRatio);
+            exclusiveRadiusRatioTrackBar.Value = Math.Min(
+                (int)(1000 * AtomicCoordinationConstraints.ExclusiveRadiusRatio),
+                exclusiveRadiusRatioTrackBar.Maximum);
             UpdateAtomicRadiusListView();
         }
 
@@ -179,8 +180,11 @@ namespace Torsalix.Forms.CrystalPrediction
                 1000 * AtomicCoordinationConstraints.GetMaxIonicRadius(ionicAtomicNumber));
             maxIonicRadiusMaskedTextBox.Text
                 = AtomicCoordinationConstraints.GetMaxIonicRadius(ionicAtomicNumber).ToString("F3");
-            minIonicRepulsionRadiusTrackBar.Value = (int)(
-                1000 * AtomicCoordinationConstraints.GetMinIonicRepulsionRadius(ionicAtomicNumber));
+            // The repulsion radius has no upper bound, so one above the designer maximum 3.000
+            // pins the slider to its end, while the text box still shows the stored value.
+            minIonicRepulsionRadiusTrackBar.Value = Math.Min((int)(
+                1000 * AtomicCoordinationConstraints.GetMinIonicRepulsionRadius(ionicAtomicNumber)),
+                minIonicRepulsionRadiusTrackBar.Maximum);
             minIonicRepulsionRadiusMaskedTextBox.Text
                 = AtomicCoordinationConstraints.GetMinIonicRepulsionRadius(ionicAtomicNumber).ToString("F3");
             minIonicRadiusTrackBar.Enabled = true;
