@@ -204,6 +204,7 @@ namespace Torsalix.Forms.CrystalPredictionForms
         private void backButton_Click(object sender, EventArgs e)
         {
             // Save a list of (additional) ionic chemical compositions
+            CrystalPredictor.CrystalPredictionCompositionDictionary.Clear();
             foreach(string? compositionGeneratingText in chemicalCompositionListBox.Items)
             {
                 if (!string.IsNullOrEmpty(compositionGeneratingText))
