@@ -4,6 +4,7 @@ using Torsalix.MathematicalCrystalChemistry.ChemicalElements;
 using static Torsalix.ApplicationServices.CrystalExtractor;
 using System;
 using System.Text;
+using System.Globalization;
 using System.IO;
 using System.Collections.Generic;
 
@@ -134,9 +135,6 @@ namespace Torsalix.IO.CrystalExtraction
         {
             StringBuilder sb = new StringBuilder();
             sb.AppendLine("&CRYSTAL_EXTRACTION_COMPUTER_SETTINGS");
-            // The numeric values below are appended with StringBuilder.Append, which formats with
-            // the current culture. A decimal setting can therefore come out with a comma as its
-            // separator.
             sb.Append("\tMaximum.Number.of.Total.Threading\t");
             sb.Append(ComputerSetting.ExtractionThreading);
             sb.AppendLine();
@@ -194,15 +192,15 @@ namespace Torsalix.IO.CrystalExtraction
             sb.Append("\tEnable.Symmetrization.of.Cif.Files\t");
             sb.AppendLine(this.ToNecessityText(ComputerSetting.EnableSymmetrization));
             sb.Append("\tAtom.Overlap.Threshold.Distance\t\t");
-            sb.Append(ComputerSetting.AtomOverlapThresholdDistance);
+            sb.Append(Convert.ToString(ComputerSetting.AtomOverlapThresholdDistance, CultureInfo.InvariantCulture));
             sb.AppendLine();
             sb.Append("\tMinimum.Feasible.Interatomic.Distance\t");
-            sb.Append(ComputerSetting.LowerBoundInteratomicDistance);
+            sb.Append(Convert.ToString(ComputerSetting.LowerBoundInteratomicDistance, CultureInfo.InvariantCulture));
             sb.AppendLine();
             sb.Append("\tChemical.Bond.Distance.Threshold.Ratio\t");
             // The key is named as a ratio, but the value comes from a member named as a distance.
             // It is written exactly as stored.
-            sb.Append(ComputerSetting.ChemicalBondingThresholdDistance);
+            sb.Append(Convert.ToString(ComputerSetting.ChemicalBondingThresholdDistance, CultureInfo.InvariantCulture));
             sb.AppendLine();
             sb.AppendLine();
             sb.AppendLine();
@@ -220,7 +218,7 @@ namespace Torsalix.IO.CrystalExtraction
             sb.AppendLine("&CRYSTAL_EXTRACTION_SPACE_GROUP_OPTIONS");
             sb.Append("\tSpace.Group.Precision\t\t");
             // The space-group precision is written whether or not the range is constrained.
-            sb.Append(ComputerSetting.SpaceGroupPrecision);
+            sb.Append(Convert.ToString(ComputerSetting.SpaceGroupPrecision, CultureInfo.InvariantCulture));
             sb.AppendLine();
             sb.Append("\tFeasible.Space.Group.Range\t");
             // When the range is not constrained, the key is written with no value, and only the
@@ -1115,11 +1113,11 @@ namespace Torsalix.IO.CrystalExtraction
             sb.AppendLine("&CRYSTAL_EXTRACTION_SUBSTRUCTURE_DEFINITION");
             sb.Append("\tMaximum.Correlation.Radius\t\t\t");
             // The radius and ratio are always written, with no constrained check, and are
-            // formatted in the current culture.
-            sb.Append(SubstructureDefinition.MaxCorrelationRadius);
+            // formatted in the invariant culture.
+            sb.Append(Convert.ToString(SubstructureDefinition.MaxCorrelationRadius, CultureInfo.InvariantCulture));
             sb.AppendLine();
             sb.Append("\tMaximum.Correlation.Distance.Threshold.Ratio\t");
-            sb.Append(SubstructureDefinition.MaxCorrelationDistanceThresholdRatio);
+            sb.Append(Convert.ToString(SubstructureDefinition.MaxCorrelationDistanceThresholdRatio, CultureInfo.InvariantCulture));
             sb.AppendLine();
             sb.Append("\tFeasible.Super.Chemical.System\t\t\t");
             // This uses the same underscore-to-space rule as the composition section. For example,
