@@ -3,6 +3,7 @@ using System.Text;
 using System.Collections.Generic;
 using System.IO;
 using System.Text.RegularExpressions;
+using System.Globalization;
 
 using static Torsalix.ApplicationServices.CrystalPredictor;
 using ChemToolkit.Generic;
@@ -424,8 +425,8 @@ class CrystalPredictionFileReader
                     if(parameters.Count == 2)
                     {
                         /// キー， 最小半径， 最大半径
-                        minRadius = Convert.ToDouble(parameters[0].Value);
-                        maxRadius = Convert.ToDouble(parameters[1].Value);
+                        minRadius = Convert.ToDouble(parameters[0].Value, CultureInfo.InvariantCulture);
+                        maxRadius = Convert.ToDouble(parameters[1].Value, CultureInfo.InvariantCulture);
 
                         updated = true;
                     }
@@ -435,8 +436,8 @@ class CrystalPredictionFileReader
                     if(parameters.Count == 3)
                     {
                         /// キー， _, 最小半径， 最大半径
-                        minRadius = Convert.ToDouble(parameters[1].Value);
-                        maxRadius = Convert.ToDouble(parameters[2].Value);
+                        minRadius = Convert.ToDouble(parameters[1].Value, CultureInfo.InvariantCulture);
+                        maxRadius = Convert.ToDouble(parameters[2].Value, CultureInfo.InvariantCulture);
 
                         updated = true;
                     }
@@ -489,9 +490,9 @@ class CrystalPredictionFileReader
                     if(parameters.Count == 3)
                     {
                         /// キー、最小半径、最大半径、最小斥力距離
-                        minRadius = Convert.ToDouble(parameters[0].Value);
-                        maxRadius = Convert.ToDouble(parameters[1].Value);
-                        minRepulsy = Convert.ToDouble(parameters[2].Value);
+                        minRadius = Convert.ToDouble(parameters[0].Value, CultureInfo.InvariantCulture);
+                        maxRadius = Convert.ToDouble(parameters[1].Value, CultureInfo.InvariantCulture);
+                        minRepulsy = Convert.ToDouble(parameters[2].Value, CultureInfo.InvariantCulture);
 
                         updated = true;
                     }
@@ -499,9 +500,9 @@ class CrystalPredictionFileReader
                     if(parameters.Count == 4)
                     {
                         /// キー、記号、最小半径、最大半径、最小斥力距離
-                        minRadius = Convert.ToDouble(parameters[1].Value);
-                        maxRadius = Convert.ToDouble(parameters[2].Value);
-                        minRepulsy = Convert.ToDouble(parameters[3].Value);
+                        minRadius = Convert.ToDouble(parameters[1].Value, CultureInfo.InvariantCulture);
+                        maxRadius = Convert.ToDouble(parameters[2].Value, CultureInfo.InvariantCulture);
+                        minRepulsy = Convert.ToDouble(parameters[3].Value, CultureInfo.InvariantCulture);
 
                         updated = true;
                     }
@@ -801,11 +802,12 @@ class CrystalPredictionFileReader
         {
             string[] splitLine = SplitParameterLine(line);
 
-            // A line counts only when it splits into exactly name and value; if the name appears
-            // more than once, the last matching line wins.
-            if(splitLine.Length == 2 && splitLine[0] == valueName)
+            // A line counts when it splits into exactly name and value, or when the value begins
+            // with a quote and runs to the end of the line; if the name appears more than once,
+            // the last matching line wins.
+            if(splitLine.Length >= 2 && splitLine[0] == valueName && (splitLine.Length == 2 || splitLine[1].StartsWith("\"")))
             {
-                value = splitLine[1];
+                value = splitLine.Length == 2 ? splitLine[1] : line.Trim().Substring(valueName.Length).Trim();
             }
         }
     }
@@ -842,7 +844,7 @@ class CrystalPredictionFileReader
 
             if(splitLine.Length == 2 && splitLine[0] == valueName)
             {
-                if( ! double.TryParse(splitLine[1], out value))
+                if( ! double.TryParse(splitLine[1], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value))
                 {
                     StringBuilder message = new StringBuilder();
 
