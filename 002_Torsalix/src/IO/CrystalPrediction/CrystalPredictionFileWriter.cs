@@ -2,6 +2,7 @@ using ChemToolkit.Generic;
 using static Torsalix.ApplicationServices.CrystalPredictor;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 
@@ -175,8 +176,8 @@ namespace Torsalix.IO.CrystalPrediction
 
             fileContent.Append("\tSpace.Group.Precision\t\t\t\t");
             // "F3" rounds to three decimals, e.g. 0.0125 becomes "0.013"; the decimal separator
-            // comes from the current culture.
-            fileContent.Append(CrystalDesignParameters.SpaceGroupPrecision.ToString("F3"));
+            // is always a point, whatever the current culture.
+            fileContent.Append(CrystalDesignParameters.SpaceGroupPrecision.ToString("F3", CultureInfo.InvariantCulture));
             fileContent.AppendLine();
             fileContent.Append("\tFeasible.Space.Group.Number.Range\t\t");
             // Both bounds go on one line separated by two spaces, e.g. "1  230".
@@ -200,9 +201,9 @@ namespace Torsalix.IO.CrystalPrediction
             fileContent.Append("\tMaximum.Steps.of.Structural.Optimization\t");
             fileContent.AppendLine(CrystalDesignParameters.MaxStructuralOptimizing.ToString());
             fileContent.Append("\tInteratomic.Distance.Tracer.Cutoff.Ratio\t");
-            fileContent.AppendLine(CrystalDesignParameters.InteratomicDistanceTracerCutoffRatio.ToString("F3"));
+            fileContent.AppendLine(CrystalDesignParameters.InteratomicDistanceTracerCutoffRatio.ToString("F3", CultureInfo.InvariantCulture));
             fileContent.Append("\tInteratomic.Distance.Constrainer.Cutoff.Ratio\t");
-            fileContent.AppendLine(CrystalDesignParameters.InteratomicDistanceConstrainerCutoffRatio.ToString("F3"));
+            fileContent.AppendLine(CrystalDesignParameters.InteratomicDistanceConstrainerCutoffRatio.ToString("F3", CultureInfo.InvariantCulture));
 
             fileContent.AppendLine();
             fileContent.AppendLine();
@@ -220,16 +221,16 @@ namespace Torsalix.IO.CrystalPrediction
             // The generation mode is always RANDOM; no other mode is written.
             fileContent.AppendLine("\tGeneration.Mode\t\t\tRANDOM");
             fileContent.Append("\tInitial.Packing.Fraction\t");
-            fileContent.Append(RandomStructureGeneratingParameters.InitialPackingFraction.ToString("F3"));
+            fileContent.Append(RandomStructureGeneratingParameters.InitialPackingFraction.ToString("F3", CultureInfo.InvariantCulture));
             fileContent.AppendLine();
             fileContent.Append("\tMaximum.Lattice.Length.Ratio\t");
-            fileContent.Append(RandomStructureGeneratingParameters.MaxLatticeLengthRatio.ToString("F3"));
+            fileContent.Append(RandomStructureGeneratingParameters.MaxLatticeLengthRatio.ToString("F3", CultureInfo.InvariantCulture));
             fileContent.AppendLine();
             fileContent.Append("\tMaximum.Lattice.Angle\t\t");
-            fileContent.Append(RandomStructureGeneratingParameters.MaxLatticeAngle);
+            fileContent.Append(RandomStructureGeneratingParameters.MaxLatticeAngle.ToString(CultureInfo.InvariantCulture));
             fileContent.AppendLine();
             fileContent.Append("\tMinimum.Lattice.Angle\t\t");
-            fileContent.Append(RandomStructureGeneratingParameters.MinLatticeAngle);
+            fileContent.Append(RandomStructureGeneratingParameters.MinLatticeAngle.ToString(CultureInfo.InvariantCulture));
             fileContent.AppendLine();
 
             fileContent.AppendLine();
@@ -245,16 +246,16 @@ namespace Torsalix.IO.CrystalPrediction
 
             fileContent.AppendLine("&GLOBAL_STRUCTURAL_OPTIMIZATION");
             fileContent.Append("\tPressure\t\t\t\t");
-            fileContent.Append(IterativeBalanceParameters.Pressure.ToString("F3"));
+            fileContent.Append(IterativeBalanceParameters.Pressure.ToString("F3", CultureInfo.InvariantCulture));
             fileContent.AppendLine();
             fileContent.Append("\tAttractive.Force.Constants\t\t");
-            fileContent.Append(IterativeBalanceParameters.AttractiveForceConstant.ToString("F3"));
+            fileContent.Append(IterativeBalanceParameters.AttractiveForceConstant.ToString("F3", CultureInfo.InvariantCulture));
             fileContent.AppendLine();
             fileContent.Append("\tRepulsive.Force.Constants\t\t");
-            fileContent.Append(IterativeBalanceParameters.RepulsiveForceConstant.ToString("F3"));
+            fileContent.Append(IterativeBalanceParameters.RepulsiveForceConstant.ToString("F3", CultureInfo.InvariantCulture));
             fileContent.AppendLine();
             fileContent.Append("\tMaximum.Unit.Cell.Displacement.Factor\t");
-            fileContent.Append(IterativeBalanceParameters.MaxUnitCellDisplacementFactor.ToString("F3"));
+            fileContent.Append(IterativeBalanceParameters.MaxUnitCellDisplacementFactor.ToString("F3", CultureInfo.InvariantCulture));
             fileContent.AppendLine();
 
             fileContent.AppendLine();
@@ -274,16 +275,16 @@ namespace Torsalix.IO.CrystalPrediction
 
             fileContent.AppendLine("&LOCAL_STRUCTURAL_OPTIMIZATION");
             fileContent.Append("\tPressure\t\t\t\t");
-            fileContent.Append(IterativeBalanceParameters.Pressure.ToString("F3"));
+            fileContent.Append(IterativeBalanceParameters.Pressure.ToString("F3", CultureInfo.InvariantCulture));
             fileContent.AppendLine();
             fileContent.Append("\tAttractive.Force.Constants\t\t");
-            fileContent.Append(IterativeBalanceParameters.AttractiveForceConstant.ToString("F3"));
+            fileContent.Append(IterativeBalanceParameters.AttractiveForceConstant.ToString("F3", CultureInfo.InvariantCulture));
             fileContent.AppendLine();
             fileContent.Append("\tRepulsive.Force.Constants\t\t");
-            fileContent.Append(IterativeBalanceParameters.RepulsiveForceConstant.ToString("F3"));
+            fileContent.Append(IterativeBalanceParameters.RepulsiveForceConstant.ToString("F3", CultureInfo.InvariantCulture));
             fileContent.AppendLine();
             fileContent.Append("\tMaximum.Unit.Cell.Displacement.Factor\t");
-            fileContent.Append(IterativeBalanceParameters.MaxUnitCellDisplacementFactor.ToString("F3"));
+            fileContent.Append(IterativeBalanceParameters.MaxUnitCellDisplacementFactor.ToString("F3", CultureInfo.InvariantCulture));
             fileContent.AppendLine();
 
             fileContent.AppendLine();
@@ -303,19 +304,19 @@ namespace Torsalix.IO.CrystalPrediction
 
             fileContent.AppendLine("&PRECISE_STRUCTURAL_OPTIMIZATION");
             fileContent.Append("\tPressure\t\t\t\t\t");
-            fileContent.Append(IterativeBalanceParameters.Pressure.ToString("F3"));
+            fileContent.Append(IterativeBalanceParameters.Pressure.ToString("F3", CultureInfo.InvariantCulture));
             fileContent.AppendLine();
             fileContent.Append("\tAttractive.Force.Constants\t\t\t");
-            fileContent.Append(IterativeBalanceParameters.AttractiveForceConstant.ToString("F3"));
+            fileContent.Append(IterativeBalanceParameters.AttractiveForceConstant.ToString("F3", CultureInfo.InvariantCulture));
             fileContent.AppendLine();
             fileContent.Append("\tRepulsive.Force.Constants\t\t\t");
-            fileContent.Append(IterativeBalanceParameters.RepulsiveForceConstant.ToString("F3"));
+            fileContent.Append(IterativeBalanceParameters.RepulsiveForceConstant.ToString("F3", CultureInfo.InvariantCulture));
             fileContent.AppendLine();
             fileContent.Append("\tMaximum.Unit.Cell.Displacement.Factor\t\t");
-            fileContent.Append(IterativeBalanceParameters.MaxUnitCellDisplacementFactor.ToString("F3"));
+            fileContent.Append(IterativeBalanceParameters.MaxUnitCellDisplacementFactor.ToString("F3", CultureInfo.InvariantCulture));
             fileContent.AppendLine();
             fileContent.Append("\tFeasible.Geometrical.Constraint.Error.Rate\t");
-            fileContent.Append(CrystalDesignParameters.FeasibleErrorRate.ToString("F3"));
+            fileContent.Append(CrystalDesignParameters.FeasibleErrorRate.ToString("F3", CultureInfo.InvariantCulture));
             fileContent.AppendLine();
 
             fileContent.AppendLine();
@@ -331,7 +332,7 @@ namespace Torsalix.IO.CrystalPrediction
 
             fileContent.AppendLine("&INTERATOMIC_DISTANCE_CONSTRAINTS");
             fileContent.Append("\tMinimum.Exclusion.Distance.Ratio\t");
-            fileContent.Append(AtomicCoordinationConstraints.ExclusiveRadiusRatio.ToString("F3"));
+            fileContent.Append(AtomicCoordinationConstraints.ExclusiveRadiusRatio.ToString("F3", CultureInfo.InvariantCulture));
             fileContent.AppendLine();
 
             fileContent.AppendLine();
@@ -357,9 +358,9 @@ namespace Torsalix.IO.CrystalPrediction
                 fileContent.Append('\t');
                 fileContent.Append(atAtom.ToString());
                 fileContent.Append("    ");
-                fileContent.Append(minRadius.ToString("F3"));
+                fileContent.Append(minRadius.ToString("F3", CultureInfo.InvariantCulture));
                 fileContent.Append("  ");
-                fileContent.Append(maxRadius.ToString("F3"));
+                fileContent.Append(maxRadius.ToString("F3", CultureInfo.InvariantCulture));
                 fileContent.AppendLine();
             }
 
@@ -385,11 +386,11 @@ namespace Torsalix.IO.CrystalPrediction
                 fileContent.Append('\t');
                 fileContent.Append(atAtom.ToString());
                 fileContent.Append("    ");
-                fileContent.Append(minRadius.ToString("F3"));
+                fileContent.Append(minRadius.ToString("F3", CultureInfo.InvariantCulture));
                 fileContent.Append("  ");
-                fileContent.Append(maxRadius.ToString("F3"));
+                fileContent.Append(maxRadius.ToString("F3", CultureInfo.InvariantCulture));
                 fileContent.Append("  ");
-                fileContent.Append(minRepulsionRadius.ToString("F3"));
+                fileContent.Append(minRepulsionRadius.ToString("F3", CultureInfo.InvariantCulture));
                 fileContent.AppendLine();
             }
 
