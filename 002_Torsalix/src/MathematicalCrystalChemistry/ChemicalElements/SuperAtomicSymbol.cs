@@ -49,9 +49,9 @@ namespace Torsalix.MathematicalCrystalChemistry.ChemicalElements
 
         public override bool Equals(object obj) {
             if (obj == null) return false;
-            // The cast throws InvalidCastException when obj is not a SuperAtomicSymbol, instead of
-            // returning false.
-            SuperAtomicSymbol objSymbol = (SuperAtomicSymbol)obj;
+            // An object that is not a SuperAtomicSymbol is never equal.
+            SuperAtomicSymbol objSymbol = obj as SuperAtomicSymbol;
+            if (ReferenceEquals(objSymbol, null)) return false;
 
             if (_symbol == objSymbol._symbol) {
                 return true;
