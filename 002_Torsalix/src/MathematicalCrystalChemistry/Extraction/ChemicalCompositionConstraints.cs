@@ -53,9 +53,11 @@ internal class ChemicalCompositionConstraints : ICloneable
         cloned._feasibleNumAnionicChemicalElements = _feasibleNumAnionicChemicalElements;
         cloned._feasibleNumCationicChemicalElements = _feasibleNumCationicChemicalElements;
 
-        cloned._feasibleSuperChemicalSystem = _feasibleSuperChemicalSystem;
-        cloned._necessarySuperChemicalElements = _necessarySuperChemicalElements;
-        cloned._infeasibleSuperChemicalElements = _infeasibleSuperChemicalElements;
+        cloned._feasibleSuperChemicalSystem = (ChemicalSystem<SuperAtomicSymbol>)_feasibleSuperChemicalSystem.Clone();
+        cloned._necessarySuperChemicalElements = _necessarySuperChemicalElements == null ? null
+            : new SortedSet<SuperAtomicSymbol>(_necessarySuperChemicalElements, _necessarySuperChemicalElements.Comparer);
+        cloned._infeasibleSuperChemicalElements = _infeasibleSuperChemicalElements == null ? null
+            : new SortedSet<SuperAtomicSymbol>(_infeasibleSuperChemicalElements, _infeasibleSuperChemicalElements.Comparer);
         return cloned;
     }
 
