@@ -39,16 +39,26 @@ internal class ChemicalElementConstraints : ICloneable
     public object Clone()
     {
         var cloned = new ChemicalElementConstraints();
-        cloned._feasibleAtomicNumbers = _feasibleAtomicNumbers;
-        cloned._feasibleIonicAtomicNumbers = _feasibleIonicAtomicNumbers;
-        cloned._feasibleFormalCharges = _feasibleFormalCharges;
-        cloned._feasibleChemicalElementCategories = _feasibleChemicalElementCategories;
+        cloned._feasibleAtomicNumbers = CopyMap(_feasibleAtomicNumbers);
+        cloned._feasibleIonicAtomicNumbers = CopyMap(_feasibleIonicAtomicNumbers);
+        cloned._feasibleFormalCharges = CopyMap(_feasibleFormalCharges);
+        cloned._feasibleChemicalElementCategories = CopyMap(_feasibleChemicalElementCategories);
 
-        cloned._infeasibleAtomicNumbers = _infeasibleAtomicNumbers;
-        cloned._infeasibleIonicAtomicNumbers = _infeasibleIonicAtomicNumbers;
-        cloned._infeasibleFormalCharges = _infeasibleFormalCharges;
-        cloned._infeasibleChemicalElementCategories = _infeasibleChemicalElementCategories;
+        cloned._infeasibleAtomicNumbers = CopyMap(_infeasibleAtomicNumbers);
+        cloned._infeasibleIonicAtomicNumbers = CopyMap(_infeasibleIonicAtomicNumbers);
+        cloned._infeasibleFormalCharges = CopyMap(_infeasibleFormalCharges);
+        cloned._infeasibleChemicalElementCategories = CopyMap(_infeasibleChemicalElementCategories);
         return cloned;
+    }
+
+    private static SortedDictionary<SuperAtomicSymbol, SortedSet<T>> CopyMap<T>(SortedDictionary<SuperAtomicSymbol, SortedSet<T>> source)
+    {
+        var copy = new SortedDictionary<SuperAtomicSymbol, SortedSet<T>>(source.Comparer);
+        foreach (var pair in source)
+        {
+            copy.Add(pair.Key, new SortedSet<T>(pair.Value, pair.Value.Comparer));
+        }
+        return copy;
     }
 
     /// <summary>
