@@ -146,6 +146,16 @@ namespace Torsalix.MathematicalCrystalChemistry.Prediction
             ReadParameter(inputFileLines, "Maximum.Number.of.Total.Threading", ref maxDesigningThreadsNumber);
             ReadParameter(inputFileLines, "Maximum.Number.of.Threading.per.Crystal.Design", ref maxThreadsPerDesign);
             ReadParameter(inputFileLines, "Work.Folder.Path", out workFolderPath);
+            // A path holding spaces splits into more than two tokens, so the rest of the line is taken.
+            foreach (string input in inputFileLines)
+            {
+                string[] blocks = SplitParameterLine(input);
+
+                if (blocks.Length > 2 && blocks[0] == "Work.Folder.Path")
+                {
+                    workFolderPath = input.Trim().Substring(blocks[0].Length).Trim();
+                }
+            }
             // The writer wraps the path in double quotes, and every quote in the value is removed
             // here.
             workFolderPath = workFolderPath.Replace("\"", "");
