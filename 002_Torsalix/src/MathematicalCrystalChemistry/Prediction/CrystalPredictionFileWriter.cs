@@ -1,5 +1,6 @@
 using ChemToolkit.Generic;
 using Torsalix.MathematicalCrystalChemistry.Optimization;
+using System.Globalization;
 using System.Text;
 
 namespace Torsalix.MathematicalCrystalChemistry.Prediction
@@ -251,13 +252,13 @@ namespace Torsalix.MathematicalCrystalChemistry.Prediction
                 radiusTextBuilder.Append('\t');
                 radiusTextBuilder.Append(anion.ToString());
                 radiusTextBuilder.Append("     ");
-                // Append(double) formats with the current culture. The reader expects exactly
+                // Radii are formatted with the invariant culture. The reader expects exactly
                 // three numbers after the symbol, each made of digits with an optional '.'.
-                radiusTextBuilder.Append(minIonicRadius);
+                radiusTextBuilder.Append(minIonicRadius.ToString(CultureInfo.InvariantCulture));
                 radiusTextBuilder.Append("    ");
-                radiusTextBuilder.Append(maxIonicRadius);
+                radiusTextBuilder.Append(maxIonicRadius.ToString(CultureInfo.InvariantCulture));
                 radiusTextBuilder.Append("    ");
-                radiusTextBuilder.Append(minIonicRepulsionRadius);
+                radiusTextBuilder.Append(minIonicRepulsionRadius.ToString(CultureInfo.InvariantCulture));
                 radiusTextBuilder.AppendLine();
             }
             radiusTextBuilder.AppendLine();
