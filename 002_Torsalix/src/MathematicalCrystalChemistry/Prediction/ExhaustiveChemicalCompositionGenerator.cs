@@ -483,7 +483,7 @@ namespace Torsalix.MathematicalCrystalChemistry.Prediction
 
         /// <summary>
         /// A composition is feasible when its total atom count lies within [MinNumAtoms,
-        /// MaxNumAtoms], both species ratios are within limit, and the net formal charge is 0 or 1.
+        /// MaxNumAtoms], both species ratios are within limit, and the net formal charge is 0.
         /// </summary>
         private bool IsFeasibleComposition(
             SortedDictionary<AtomicNumber, UInt16> anionComposition,
@@ -539,11 +539,6 @@ namespace Torsalix.MathematicalCrystalChemistry.Prediction
                 }
 
                 if (totalFormalCharge == 0)
-                {
-                    return true;
-                }
-
-                if (totalFormalCharge == 1)
                 {
                     return true;
                 }
