@@ -51,7 +51,7 @@ internal class ChemicalElementConstraints : ICloneable
         return cloned;
     }
 
-    private static SortedDictionary<SuperAtomicSymbol, SortedSet<T>> CopyMap<T>(SortedDictionary<SuperAtomicSymbol, SortedSet<T>> source)
+    internal static SortedDictionary<SuperAtomicSymbol, SortedSet<T>> CopyMap<T>(SortedDictionary<SuperAtomicSymbol, SortedSet<T>> source)
     {
         var copy = new SortedDictionary<SuperAtomicSymbol, SortedSet<T>>(source.Comparer);
         foreach (var pair in source)

@@ -40,28 +40,23 @@ namespace Torsalix.MathematicalCrystalChemistry.Extraction
         }
 
         /// <summary>
-        /// Creates a shallow copy of the constraints.
+        /// Creates a copy of the constraints.
         /// </summary>
         /// <returns>
-        /// A new <see cref="CoordinationLinkingConstraints"/> referencing the
-        /// same underlying dictionaries.
+        /// A new <see cref="CoordinationLinkingConstraints"/> holding copies of
+        /// the dictionaries and their sets.
         /// </returns>
         public object Clone()
         {
-            // The six fresh dictionaries made by this constructor are replaced just below, so the
-            // clone starts out holding the same dictionary objects as this instance.
             CoordinationLinkingConstraints clonedConstraints = new CoordinationLinkingConstraints();
 
-            // The references are shared, not copied. Any Add, Remove or clear made through either
-            // the clone or this instance is seen by both. For example, calling clear() on the
-            // clone also empties this instance.
-            clonedConstraints._feasibleVertexSharings = this._feasibleVertexSharings;
-            clonedConstraints._feasibleEdgeSharings = this._feasibleEdgeSharings;
-            clonedConstraints._feasibleFaceSharings = this._feasibleFaceSharings;
+            clonedConstraints._feasibleVertexSharings = ChemicalElementConstraints.CopyMap(this._feasibleVertexSharings);
+            clonedConstraints._feasibleEdgeSharings = ChemicalElementConstraints.CopyMap(this._feasibleEdgeSharings);
+            clonedConstraints._feasibleFaceSharings = ChemicalElementConstraints.CopyMap(this._feasibleFaceSharings);
 
-            clonedConstraints._infeasibleVertexSharedSuperChemicalElements = this._infeasibleVertexSharedSuperChemicalElements;
-            clonedConstraints._infeasibleEdgeSharedSuperChemicalElements = this._infeasibleEdgeSharedSuperChemicalElements;
-            clonedConstraints._infeasibleFaceSharedSuperChemicalElements = this._infeasibleFaceSharedSuperChemicalElements;
+            clonedConstraints._infeasibleVertexSharedSuperChemicalElements = ChemicalElementConstraints.CopyMap(this._infeasibleVertexSharedSuperChemicalElements);
+            clonedConstraints._infeasibleEdgeSharedSuperChemicalElements = ChemicalElementConstraints.CopyMap(this._infeasibleEdgeSharedSuperChemicalElements);
+            clonedConstraints._infeasibleFaceSharedSuperChemicalElements = ChemicalElementConstraints.CopyMap(this._infeasibleFaceSharedSuperChemicalElements);
 
             return clonedConstraints;
         }

@@ -75,19 +75,18 @@ namespace Torsalix.MathematicalCrystalChemistry.Extraction
 
         public object Clone()
         {
-            // The clone gets the same dictionary objects, not copies, so adding, removing or
-            // clearing through either instance changes both; Clear on a clone empties the original
-            // as well.
+            // Each dictionary and its sets are copied, so a change to the clone leaves this
+            // instance as it is.
             return new CoordinationPolyhedronConstraints()
             {
-                _feasibleCoordinationCompositions = _feasibleCoordinationCompositions,
-                _feasibleCovalentCoordinationCompositions = _feasibleCovalentCoordinationCompositions,
-                _feasibleIonicCoordinationCompositions = _feasibleIonicCoordinationCompositions,
-                _feasibleCoordinationPointSymmetries = _feasibleCoordinationPointSymmetries,
+                _feasibleCoordinationCompositions = ChemicalElementConstraints.CopyMap(_feasibleCoordinationCompositions),
+                _feasibleCovalentCoordinationCompositions = ChemicalElementConstraints.CopyMap(_feasibleCovalentCoordinationCompositions),
+                _feasibleIonicCoordinationCompositions = ChemicalElementConstraints.CopyMap(_feasibleIonicCoordinationCompositions),
+                _feasibleCoordinationPointSymmetries = ChemicalElementConstraints.CopyMap(_feasibleCoordinationPointSymmetries),
 
-                _infeasibleCoordinationCompositions = _infeasibleCoordinationCompositions,
-                _infeasibleCovalentCoordinationCompositions = _infeasibleCovalentCoordinationCompositions,
-                _infeasibleIonicCoordinationCompositions = _infeasibleIonicCoordinationCompositions,
+                _infeasibleCoordinationCompositions = ChemicalElementConstraints.CopyMap(_infeasibleCoordinationCompositions),
+                _infeasibleCovalentCoordinationCompositions = ChemicalElementConstraints.CopyMap(_infeasibleCovalentCoordinationCompositions),
+                _infeasibleIonicCoordinationCompositions = ChemicalElementConstraints.CopyMap(_infeasibleIonicCoordinationCompositions),
             };
         }
 
