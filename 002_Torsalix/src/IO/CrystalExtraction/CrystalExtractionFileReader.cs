@@ -3,6 +3,7 @@ using ChemToolkit.Generic;
 using Torsalix.MathematicalCrystalChemistry.ChemicalElements;
 using static Torsalix.ApplicationServices.CrystalExtractor;
 using System;
+using System.Globalization;
 using System.IO;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
@@ -135,10 +136,10 @@ namespace Torsalix.IO.CrystalExtraction
             Dictionary<string, string> values = this.readKeyValues("CRYSTAL_SCRUTINY_PARAMETERS");
             ComputerSetting.EnableCovalentBonds = values["Form.Covalent.Bonds"] == "ON";
             ComputerSetting.EnableSymmetrization = values["Enable.Symmetrization.of.Cif.Files"] == "ON";
-            // Numbers are parsed in the current culture, as the writer formats them.
-            ComputerSetting.AtomOverlapThresholdDistance = double.Parse(values["Atom.Overlap.Threshold.Distance"]);
-            ComputerSetting.LowerBoundInteratomicDistance = double.Parse(values["Minimum.Feasible.Interatomic.Distance"]);
-            ComputerSetting.ChemicalBondingThresholdDistance = double.Parse(values["Chemical.Bond.Distance.Threshold.Ratio"]);
+            // Numbers are parsed in the invariant culture, as the writer formats them.
+            ComputerSetting.AtomOverlapThresholdDistance = double.Parse(values["Atom.Overlap.Threshold.Distance"], CultureInfo.InvariantCulture);
+            ComputerSetting.LowerBoundInteratomicDistance = double.Parse(values["Minimum.Feasible.Interatomic.Distance"], CultureInfo.InvariantCulture);
+            ComputerSetting.ChemicalBondingThresholdDistance = double.Parse(values["Chemical.Bond.Distance.Threshold.Ratio"], CultureInfo.InvariantCulture);
         }
 
         /// <summary>
@@ -147,7 +148,7 @@ namespace Torsalix.IO.CrystalExtraction
         private void readSpaceGroupOptions()
         {
             Dictionary<string, string> values = this.readKeyValues("CRYSTAL_EXTRACTION_SPACE_GROUP_OPTIONS");
-            ComputerSetting.SpaceGroupPrecision = double.Parse(values["Space.Group.Precision"]);
+            ComputerSetting.SpaceGroupPrecision = double.Parse(values["Space.Group.Precision"], CultureInfo.InvariantCulture);
             // An empty range is the unconstrained 1 to 230.
             string[] range = this.splitWords(values["Feasible.Space.Group.Range"]);
             if (range.Length == 0)
@@ -285,8 +286,8 @@ namespace Torsalix.IO.CrystalExtraction
             // Feasible.Super.Chemical.System is also a key of the composition section; each
             // section's keys are looked up in that section only.
             Dictionary<string, string> values = this.readKeyValues("CRYSTAL_EXTRACTION_SUBSTRUCTURE_DEFINITION");
-            SubstructureDefinition.MaxCorrelationRadius = double.Parse(values["Maximum.Correlation.Radius"]);
-            SubstructureDefinition.MaxCorrelationDistanceThresholdRatio = double.Parse(values["Maximum.Correlation.Distance.Threshold.Ratio"]);
+            SubstructureDefinition.MaxCorrelationRadius = double.Parse(values["Maximum.Correlation.Radius"], CultureInfo.InvariantCulture);
+            SubstructureDefinition.MaxCorrelationDistanceThresholdRatio = double.Parse(values["Maximum.Correlation.Distance.Threshold.Ratio"], CultureInfo.InvariantCulture);
             foreach (string symbol in this.splitWords(values["Feasible.Super.Chemical.System"]))
             {
                 SubstructureDefinition.SuperChemicalSystem.Add(new SuperAtomicSymbol(symbol));
