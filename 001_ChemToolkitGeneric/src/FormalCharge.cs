@@ -255,23 +255,36 @@ namespace ChemToolkit.Generic
             }
 
             // Try to match monoanion
-            Regex monoanion = new Regex(@"[-]{1}");
-            // Any minus sign anywhere in the text now counts as -1, so this test must stay after
-            // both digit patterns.
-            if (monoanion.Match(formalChargeName).Success)
+            Regex monoanion = new Regex(@"[-]{1}(\d*)");
+            // Any minus sign anywhere in the text now means a negative charge whose magnitude is
+            // the digits after it, or 1 if there are none, so this test must stay after both
+            // digit patterns.
+            Match matchMonoanion = monoanion.Match(formalChargeName);
+            if (matchMonoanion.Success)
             {
                 formalCharge = new FormalCharge();
                 formalCharge._charge = -1;
+                if (matchMonoanion.Groups[1].Length > 0)
+                {
+                    formalCharge._charge = Convert.ToInt16(matchMonoanion.Groups[1].ToString());
+                    formalCharge._charge *= -1;
+                }
                 return true;
             }
 
             // Try to match monocation
-            Regex monocat = new Regex(@"[+]{1}");
-            // A lone plus sign, or any text containing '+', is read as +1.
-            if (monocat.Match(formalChargeName).Success)
+            Regex monocat = new Regex(@"[+]{1}(\d*)");
+            // A plus sign with no digits after it, or any text containing such a '+', is read as
+            // +1; digits after it give the magnitude.
+            Match matchMonocat = monocat.Match(formalChargeName);
+            if (matchMonocat.Success)
             {
                 formalCharge = new FormalCharge();
                 formalCharge._charge = 1;
+                if (matchMonocat.Groups[1].Length > 0)
+                {
+                    formalCharge._charge = Convert.ToInt16(matchMonocat.Groups[1].ToString());
+                }
                 return true;
             }
 
