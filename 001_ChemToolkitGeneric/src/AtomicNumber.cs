@@ -72,7 +72,7 @@ namespace ChemToolkit.Generic
         /// <returns>True if AtomicNumber types are equal.</returns>
         public override bool Equals(object obj)
         {
-            if (obj == null)
+            if (obj is not AtomicNumber)
             {
                 return false;
             }

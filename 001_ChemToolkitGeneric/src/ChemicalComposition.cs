@@ -56,7 +56,7 @@ namespace ChemToolkit.Generic
         /// <returns>True if both compositions hold the same species with the same numbers of atoms.</returns>
         public override bool Equals(object obj)
         {
-            if (obj == null)
+            if (obj is not ChemicalComposition<T>)
             {
                 return false;
             }

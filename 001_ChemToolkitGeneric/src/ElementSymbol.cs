@@ -52,7 +52,7 @@ namespace ChemToolkit.Generic
         /// <returns>True if ElementSymbol types are equal.</returns>
         public override bool Equals(object obj)
         {
-            if (obj == null)
+            if (obj is not ElementSymbol)
             {
                 return false;
             }

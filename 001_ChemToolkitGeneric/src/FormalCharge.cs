@@ -89,9 +89,8 @@ namespace ChemToolkit.Generic
         /// <returns>True if FormalCharge types are equal.</returns>
         public override bool Equals(object obj)
         {
-            // Any non-null argument is cast directly, so passing an object that is not a
-            // FormalCharge throws InvalidCastException instead of returning false.
-            if (obj == null)
+            // Null or an object that is not a FormalCharge is never equal.
+            if (obj is not FormalCharge)
             {
                 return false;
             }

@@ -79,10 +79,10 @@ namespace ChemToolkit.Generic
         /// <returns>True if IonicAtomicNumber types are equal.</returns>
         public override bool Equals(object obj)
         {
-            if (obj == null)
+            // Null or an object that is not an IonicAtomicNumber is never equal.
+            if (obj is not IonicAtomicNumber)
                 return false;
 
-            // A non-null argument of another type throws InvalidCastException.
             IonicAtomicNumber ionicAtomicNumber = (IonicAtomicNumber)obj;
             // Both comparisons go through the == operators, so two pairs holding null in the same
             // field compare equal on that field.

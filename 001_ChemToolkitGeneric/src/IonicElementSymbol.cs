@@ -35,9 +35,8 @@ namespace ChemToolkit.Generic
 		}
 		public override bool Equals(object obj)
 		{			
-			if(obj == null) return false;
-			// The direct cast throws if obj is not an IonicElementSymbol, rather than returning
-			// false.
+			// Null or an object that is not an IonicElementSymbol is never equal.
+			if(obj is not IonicElementSymbol) return false;
 			IonicElementSymbol iesObj = (IonicElementSymbol)obj;
 			if(iesObj._elementSymbol == this._elementSymbol && iesObj._formalCharge == this._formalCharge)
 			{
