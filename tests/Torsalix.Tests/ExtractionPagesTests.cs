@@ -40,6 +40,36 @@ namespace Torsalix.Tests
         }
 
         [Fact]
+        public void TheInfeasiblePolyhedronPageStoresAnIonicAndACovalentCompositionAndGoesOnToTheVertexPage()
+        {
+            var elements = new ChemicalElementConstraints();
+            elements.AddFeasibleAtomicNumber(new SuperAtomicSymbol("A"), ElementSymbol.ParseElementSymbol("Si").ToAtomicNumber());
+            elements.AddFeasibleAtomicNumber(new SuperAtomicSymbol("Q"), ElementSymbol.ParseElementSymbol("O").ToAtomicNumber());
+            CrystalExtractor.ChemicalElementConstraints = elements;
+            CrystalExtractor.CoordinationPolyhedronConstraints = new CoordinationPolyhedronConstraints();
+            CrystalExtractor.ExtractionFormType = CrystalExtractor.ExtractionFormTypes.InfeasibleCoordinationPolyhedra;
+
+            var pages = FormDriver.Run(CrystalExtractor.Execute, page =>
+            {
+                foreach (string bond in new[] { "Ionic", "Covalent" })
+                {
+                    FormDriver.Find<ComboBox>(page, "infeasible" + bond + "CoordinationElementsComboBox").SelectedItem = "A";
+                    FormDriver.Click(page, "infeasible" + bond + "CoordinationCompositionConstrainButton");
+                    FormDriver.Find<ComboBox>(page, "additional" + bond + "CoordinatedElementComboBox").SelectedItem = "Q";
+                    FormDriver.Find<NumericUpDown>(page, "additional" + bond + "CoordinatedElementAddingUpDown").Value = 3;
+                    FormDriver.Click(page, "additional" + bond + "CoordinatedElementAddButton");
+                    FormDriver.Click(page, "infeasible" + bond + "CoordinationCompositionAddButton");
+                }
+                FormDriver.Click(page, "nextButton");
+            });
+
+            Assert.Equal(new[] { "CoordinationPolyhedronInfeasibilityForm", "VertexSharingConstraintForm" }, pages);
+            var polyhedra = CrystalExtractor.CoordinationPolyhedronConstraints;
+            Assert.Equal("Q3", polyhedra.GetInfeasibleIonicCoordinationCompositions(new SuperAtomicSymbol("A")).Single().ToShortString());
+            Assert.Equal("Q3", polyhedra.GetInfeasibleCovalentCoordinationCompositions(new SuperAtomicSymbol("A")).Single().ToShortString());
+        }
+
+        [Fact]
         public void TheAtomicEnvironmentPageStoresItsChoicesAndGoesOnToTheOutputModePage()
         {
             CrystalExtractor.AtomicEnvironmentConstraints = new AtomicEnvironmentConstraints();

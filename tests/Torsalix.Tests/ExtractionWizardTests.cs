@@ -1,4 +1,5 @@
 using System.Configuration;
+using System.Globalization;
 using ChemToolkit.Generic;
 using Torsalix.ApplicationServices;
 using Torsalix.IO.CrystalExtraction;
@@ -54,9 +55,13 @@ namespace Torsalix.Tests
             Assert.Equal(Criterions.Substructure_type, Extractor.ComputerSetting.CrystalOutputCriterion);
         }
 
-        [Fact]
-        public void OpenFileReloadsEverySectionTheWizardWrote()
+        [Theory]
+        [InlineData("en-US")]
+        [InlineData("de-DE")]
+        public void OpenFileReloadsEverySectionTheWizardWrote(string culture)
         {
+            CultureInfo currentCulture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo(culture);
             string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Directory.CreateDirectory(folder);
             ResetStores();
@@ -64,6 +69,8 @@ namespace Torsalix.Tests
             string written = Write(Path.Combine(folder, "written.txt"));
             // Every section holds something, so every section is read back below.
             Assert.DoesNotMatch(@"\n&\w+\n\n", written);
+            // The solver reads decimal points, whatever the culture.
+            Assert.DoesNotMatch(@"\d,\d", written);
 
             ResetStores();
             Extractor.ChemicalElementConstraints.AddFeasibleAtomicNumber(new SuperAtomicSymbol("Z"), ElementSymbol.ParseElementSymbol("Cu").ToAtomicNumber());
@@ -72,6 +79,7 @@ namespace Torsalix.Tests
 
             Assert.Equal(written, Write(Path.Combine(folder, "rewritten.txt")));
             Directory.Delete(folder, true);
+            Thread.CurrentThread.CurrentCulture = currentCulture;
         }
 
         [Fact]
@@ -113,6 +121,25 @@ namespace Torsalix.Tests
             FormDriver.Run(Extractor.Execute, page => { shown = FormDriver.Find<CheckBox>(page, "enableSymmetrizationCheckBox").Checked; page.Close(); });
 
             Assert.Equal(Extractor.ComputerSetting.EnableSymmetrization, shown);
+        }
+
+        [Fact]
+        public void NextWithAnEmptyNumberTellsSoAndStaysOnTheComputerSettingsPage()
+        {
+            string folder = Path.GetTempPath();
+            Extractor.ComputerSetting = new CrystalExtractionComputerSetting();
+            Extractor.ExtractionFormType = Extractor.ExtractionFormTypes.ComputerSettings;
+
+            var pages = FormDriver.Run(Extractor.Execute, page =>
+            {
+                FormDriver.Find<TextBox>(page, "cifFolderTextBox").Text = folder;
+                FormDriver.Find<TextBox>(page, "outputFolderTextBox").Text = folder;
+                FormDriver.Find<MaskedTextBox>(page, "spaceGroupPrecisionMaskedTextBox").Text = "";
+                FormDriver.Click(page, "nextButton");
+            });
+
+            Assert.Equal(new[] { "CrystalExtractionComputerSettingForm", "MessageBoxForm", "CrystalExtractionComputerSettingForm" }, pages);
+            Assert.Equal(Extractor.ExtractionFormTypes.ComputerSettings, Extractor.ExtractionFormType);
         }
 
         /// <summary>

@@ -1,3 +1,4 @@
+using System.Globalization;
 using ChemToolkit.Generic;
 using Torsalix.ApplicationServices;
 using Torsalix.Forms.CrystalPrediction;
@@ -95,10 +96,44 @@ namespace Torsalix.Tests
         }
 
         [Fact]
-        public void OpenFileOnAPageReloadsTheSettingsOfAWrittenInputFile()
+        public void TheExhaustiveGeneratorListsOnlyChargeNeutralCompositions()
         {
+            var generator = new ExhaustiveChemicalCompositionGenerator { MinNumAtoms = 2, MaxNumAtoms = 3 };
+            generator.AddFeasibleFormalCharge(ElementSymbol.ParseElementSymbol("Mg").ToAtomicNumber(), new FormalCharge(2));
+            generator.AddFeasibleFormalCharge(ElementSymbol.ParseElementSymbol("Cl").ToAtomicNumber(), new FormalCharge(-1));
+            generator.AddInitialStructureGenerating(2, 10);
+            generator.AddInitialStructureGenerating(3, 10);
+
+            // MgCl, with a net charge of +1, is left out.
+            Assert.Equal(new[] { "Mg2+_1Cl-_2" }, generator.GetCrystalPredictionRequest().Keys.Select(composition => composition.ToString()));
+        }
+
+        [Fact]
+        public void UpdateShowsAStoredRadiusAboveTheRangeOfItsSlider()
+        {
+            CrystalPredictor.CrystalPredictionRequest.Clear();
+            CrystalPredictor.CrystalPredictionRequest.Add(Composition("Fe3+", 2, "O2-", 3), 40);
+            CrystalPredictor.AtomicCoordinationConstraints.UpdateIonicChemicalSystem(CrystalPredictor.CrystalPredictionRequest.GetIonicChemicalSystem());
+            CrystalPredictor.AtomicCoordinationConstraints.UpdateMinIonicRepulsionRadius(new IonicAtomicNumber(IonicElementSymbol.ParseIonicElementSymbol("Fe3+")), 3.5);
+            var page = new AtomicRadiusForm();
+            page.Show();
+
+            FormDriver.Find<ComboBox>(page, "ionicRadiusElementComboBox").SelectedItem = "Fe3+";
+            FormDriver.Click(page, "ionicRadiusUpdateButton");
+
+            Assert.Equal(3.5.ToString("F3"), FormDriver.Find<MaskedTextBox>(page, "minIonicRepulsionRadiusMaskedTextBox").Text);
+            page.Close();
+        }
+
+        [Theory]
+        [InlineData("en-US", "/home/user/work")]
+        [InlineData("de-DE", "/home/user/my work")]
+        public void OpenFileOnAPageReloadsTheSettingsOfAWrittenInputFile(string culture, string workFolder)
+        {
+            CultureInfo currentCulture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo(culture);
             string file = Path.Combine(NewFolder(), "input.txt");
-            CrystalPredictor.ComputerSetting = new CrystalPredictionComputerSetting { TotalThreading = 6, WorkFolderPath = "/home/user/work", MdRecordFrequency = 20 };
+            CrystalPredictor.ComputerSetting = new CrystalPredictionComputerSetting { TotalThreading = 6, WorkFolderPath = workFolder, MdRecordFrequency = 20 };
             CrystalPredictor.CrystalPredictionRequest.Clear();
             CrystalPredictor.CrystalPredictionRequest.Add(Composition("Fe3+", 2, "O2-", 3), 40);
             CrystalPredictor.AtomicCoordinationConstraints.UpdateIonicChemicalSystem(CrystalPredictor.CrystalPredictionRequest.GetIonicChemicalSystem());
@@ -108,6 +143,8 @@ namespace Torsalix.Tests
             CrystalPredictor.IterativeBalanceParameters.Pressure = 2.5;
             new CrystalPredictionFileWriter { FilePath = file }.CreateFile();
             string written = File.ReadAllText(file);
+            // The solver reads decimal points, whatever the culture.
+            Assert.DoesNotMatch(@"\d,\d", written);
             CrystalPredictor.ComputerSetting = new CrystalPredictionComputerSetting();
             CrystalPredictor.CrystalPredictionRequest.Clear();
             CrystalPredictor.AtomicCoordinationConstraints.Clear();
@@ -122,6 +159,7 @@ namespace Torsalix.Tests
             page.Close();
             new CrystalPredictionFileWriter { FilePath = file }.CreateFile();
             Assert.Equal(written, File.ReadAllText(file));
+            Thread.CurrentThread.CurrentCulture = currentCulture;
         }
 
         [Fact]
