@@ -1,5 +1,6 @@
 using ChemToolkit.Generic;
 using Torsalix.MathematicalCrystalChemistry.Optimization;
+using System.Globalization;
 using System.Text;
 using System.Text.RegularExpressions;
 
@@ -281,17 +282,17 @@ namespace Torsalix.MathematicalCrystalChemistry.Prediction
                         // leaves read false, and the line is ignored.
                         if(collection.Count == 3)
                         {
-                            minIonicRadius = Convert.ToDouble(collection[0].Value);
-                            maxIonicRadius = Convert.ToDouble(collection[1].Value);
-                            minIonicRepulsionRadius = Convert.ToDouble(collection[2].Value);
+                            minIonicRadius = Convert.ToDouble(collection[0].Value, CultureInfo.InvariantCulture);
+                            maxIonicRadius = Convert.ToDouble(collection[1].Value, CultureInfo.InvariantCulture);
+                            minIonicRepulsionRadius = Convert.ToDouble(collection[2].Value, CultureInfo.InvariantCulture);
                             read = true;
                         }
 
                         if (collection.Count == 4)
                         {
-                            minIonicRadius = Convert.ToDouble(collection[1].Value);
-                            maxIonicRadius = Convert.ToDouble(collection[2].Value);
-                            minIonicRepulsionRadius = Convert.ToDouble(collection[3].Value);
+                            minIonicRadius = Convert.ToDouble(collection[1].Value, CultureInfo.InvariantCulture);
+                            maxIonicRadius = Convert.ToDouble(collection[2].Value, CultureInfo.InvariantCulture);
+                            minIonicRepulsionRadius = Convert.ToDouble(collection[3].Value, CultureInfo.InvariantCulture);
                             read = true;
                         }
 
@@ -550,7 +551,7 @@ namespace Torsalix.MathematicalCrystalChemistry.Prediction
         private void ReadParameter(string[] inputFileLines, string valueName, ref double value)
         {
             // This follows the same rule as the uint overload. double.TryParse reads with the
-            // current culture, which is also the culture the writer's ToString() uses for the
+            // invariant culture, which is also the culture the writer's ToString() uses for the
             // decimal separator.
             foreach (string input in inputFileLines)
             {
@@ -558,7 +559,7 @@ namespace Torsalix.MathematicalCrystalChemistry.Prediction
 
                 if (blocks.Length == 2 && blocks[0] == valueName)
                 {
-                    if (!double.TryParse(blocks[1], out value))
+                    if (!double.TryParse(blocks[1], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value))
                     {
                         StringBuilder exceptionMessage = new StringBuilder();
                         exceptionMessage.Append("Could not read \"");

@@ -208,11 +208,11 @@ namespace Torsalix.MathematicalCrystalChemistry.Prediction
             fileTextBuilder.Append("\tMaximum.Steps.of.Structural.Optimization\t");
             fileTextBuilder.AppendLine(_crystalDesignParameters.MaxStructuralOptimizing.ToString());
             fileTextBuilder.Append("\tInteratomic.Distance.Tracer.Cutoff.Ratio\t");
-            // ToString() uses the current culture's decimal separator, and the reader's
-            // double.TryParse expects that same separator.
-            fileTextBuilder.AppendLine(_crystalDesignParameters.InteratomicDistanceTracerCutoffRatio.ToString());
+            // The invariant culture gives a decimal point, which the reader's double.TryParse
+            // expects too.
+            fileTextBuilder.AppendLine(_crystalDesignParameters.InteratomicDistanceTracerCutoffRatio.ToString(CultureInfo.InvariantCulture));
             fileTextBuilder.Append("\tInteratomic.Distance.Constrainer.Cutoff.Ratio\t");
-            fileTextBuilder.AppendLine(_crystalDesignParameters.InteratomicDistanceConstraintsCutoffRatio.ToString());
+            fileTextBuilder.AppendLine(_crystalDesignParameters.InteratomicDistanceConstraintsCutoffRatio.ToString(CultureInfo.InvariantCulture));
             fileTextBuilder.AppendLine();
             fileTextBuilder.AppendLine();
 
@@ -228,7 +228,7 @@ namespace Torsalix.MathematicalCrystalChemistry.Prediction
             StringBuilder fileTextBuilder = new StringBuilder();
             fileTextBuilder.AppendLine("&INTERATOMIC_DISTANCE_CONSTRAINTS");
             fileTextBuilder.Append("\tMinimum.Exclusion.Distance.Ratio\t\t");
-            fileTextBuilder.AppendLine(_coordinationConstraintDictionary.MinExclusionDistanceRatio.ToString());
+            fileTextBuilder.AppendLine(_coordinationConstraintDictionary.MinExclusionDistanceRatio.ToString(CultureInfo.InvariantCulture));
             fileTextBuilder.AppendLine();
             fileTextBuilder.AppendLine();
 
