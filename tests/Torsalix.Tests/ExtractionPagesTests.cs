@@ -112,7 +112,9 @@ namespace Torsalix.Tests
         [Fact]
         public void OpenFileOnTheCompositionPageReloadsALimitThatTheFileLeavesUnset()
         {
-            string file = Path.GetTempFileName();
+            // A folder of its own, which the dialog opens in next time: Mono's file dialog can deadlock while it
+            // makes thumbnails of the images in its folder.
+            string file = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName, "input.txt");
             CrystalExtractor.ChemicalCompositionConstraints = new ChemicalCompositionConstraints();
             new CrystalExtractionFileWriter { FilePath = file }.CreateFile();
             CrystalExtractor.ExtractionFormType = CrystalExtractor.ExtractionFormTypes.ChemicalCompositionConstraints;
