@@ -13,6 +13,8 @@ namespace Torsalix.Tests
         {
             var shownPages = new List<string>();
             Form current = null;
+            // A page whose step is still running (behind a message box or a file dialog, say) is not a new page.
+            var running = new HashSet<Form>();
             DateTime shownAt = DateTime.Now;
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (sender, e) =>
@@ -24,14 +26,15 @@ namespace Torsalix.Tests
                     shownPages.Add("stuck");
                     page.Close();
                 }
-                if (page == null || page == current)
+                if (page == null || page == current || running.Contains(page))
                     return;
                 shownAt = DateTime.Now;
                 current = page;
                 shownPages.Add(page.GetType().Name);
                 // The step runs after this tick returns, so a message box it opens does not stop the timer.
                 Action<Form> step = shownPages.Count <= steps.Length ? steps[shownPages.Count - 1] : form => form.Close();
-                page.BeginInvoke(step, page);
+                running.Add(page);
+                page.BeginInvoke(new Action(() => { try { step(page); } finally { running.Remove(page); } }));
             };
             timer.Start();
             try
