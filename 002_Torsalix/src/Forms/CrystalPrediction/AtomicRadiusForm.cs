@@ -293,11 +293,11 @@ namespace Torsalix.Forms.CrystalPrediction
         {
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
-                CrystalPredictionFileReader frm = new()
+                CrystalPredictionFileReader reader = new()
                 {
                     FilePath = openFileDialog.FileName
                 };
-                frm.Read();
+                reader.Read();
                 // Rerunning the load handler rebuilds every control from the constraints as they
                 // stand after the read. Any unsaved edit, and any typed ratio not yet stored, is
                 // discarded.
