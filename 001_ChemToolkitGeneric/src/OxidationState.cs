@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using System.Text.RegularExpressions;
 
 namespace ChemToolkit.Generic;
 
@@ -227,82 +226,11 @@ public class OxidationState : ICloneable, IComparable
     /// <returns>If parse is successful then returns true, otherwise false.</returns>
     public static bool TryParseOxidationState(string oxidationStateName, out OxidationState oxidationState)
     {
-        // The out value is always assigned, so on a false return the caller still gets a zero
-        // charge.
-        oxidationState = new OxidationState();
-        // Null, empty and "0" all parse successfully as a zero charge rather than failing.
-        if (string.IsNullOrEmpty(oxidationStateName) == true)
-        {
-            return true;
-        }
-        if (oxidationStateName == "0")
-        {
-            return true;
-        }
-
-        // Rules are tried in a fixed order: digits with "-", digits with "+", bare "-", bare "+";
-        // the first that matches decides the result.
-        Regex anionicRegex = new Regex(@"(\d+)[-]{1}");
-        Match anionicMatch = anionicRegex.Match(oxidationStateName);
-
-        if (anionicMatch.Success == true)
-        {
-            oxidationState = new OxidationState();
-            // The pattern is unanchored, so digits followed by "-" anywhere in the text match;
-            // "Fe3+2-" gives -2 because the anionic pattern is tried before the cationic one.
-            // Convert.ToInt16 throws OverflowException for more than 32767, so this method can
-            // throw instead of returning false.
-            oxidationState._charge = Convert.ToInt16(anionicMatch.Groups[1].ToString());
-            oxidationState._charge *= -1;
-            return true;
-        }
-        else
-        {
-            Regex cationicRegex = new Regex(@"(\d+)[+]{1}");
-            Match cationicMatch = cationicRegex.Match(oxidationStateName);
-
-            if (cationicMatch.Success == true)
-            {
-                oxidationState = new OxidationState();
-                oxidationState._charge = Convert.ToInt16(cationicMatch.Groups[1].ToString());
-                return true;
-            }
-            else
-            {
-                // Reached only when no digit precedes a sign, so a "-" anywhere in the text means a
-                // negative charge whose magnitude is the digits after it, or 1 if there are none,
-                // and this test runs before the "+" test.
-                Regex anionicSingleSignRegex = new Regex(@"[-]{1}(\d*)");
-                Match anionicSingleSignMatch = anionicSingleSignRegex.Match(oxidationStateName);
-                if (anionicSingleSignMatch.Success == true)
-                {
-                    oxidationState = new OxidationState();
-                    oxidationState._charge = -1;
-                    if (anionicSingleSignMatch.Groups[1].Length > 0)
-                    {
-                        oxidationState._charge = Convert.ToInt16(anionicSingleSignMatch.Groups[1].ToString());
-                        oxidationState._charge *= -1;
-                    }
-                    return true;
-                }
-                else
-                {
-                    Regex cationicSingleSignRegex = new Regex(@"[+]{1}(\d*)");
-                    Match cationicSingleSignMatch = cationicSingleSignRegex.Match(oxidationStateName);
-                    if (cationicSingleSignMatch.Success == true)
-                    {
-                        oxidationState = new OxidationState();
-                        oxidationState._charge = 1;
-                        if (cationicSingleSignMatch.Groups[1].Length > 0)
-                        {
-                            oxidationState._charge = Convert.ToInt16(cationicSingleSignMatch.Groups[1].ToString());
-                        }
-                        return true;
-                    }
-                }
-            }
-        }
-        return false;
+        // A charge is written as a formal charge is, so FormalCharge's rules read it. On a false
+        // return the caller still gets a zero charge.
+        bool parsed = FormalCharge.TryParseFormalCharge(oxidationStateName, out FormalCharge formalCharge);
+        oxidationState = (OxidationState)(short)formalCharge;
+        return parsed;
     }
 
     /// <summary>
