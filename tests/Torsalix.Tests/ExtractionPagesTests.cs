@@ -39,6 +39,38 @@ namespace Torsalix.Tests
             Assert.Equal("A-Q", frustration.Key + "-" + frustration.Value);
         }
 
+        [Theory]
+        [InlineData("Vertex", "EdgeSharingConstraintForm")]
+        [InlineData("Edge", "FaceSharingConstraintForm")]
+        [InlineData("Face", "ChemicalCompositionConstraintForm")]
+        public void AFrustrationRemovedOnASharingPageIsNoLongerStoredAndTheOtherSharingsKeepTheirs(string sharing, string nextPage)
+        {
+            var elements = new ChemicalElementConstraints();
+            elements.AddFeasibleAtomicNumber(new SuperAtomicSymbol("A"), ElementSymbol.ParseElementSymbol("Si").ToAtomicNumber());
+            elements.AddFeasibleAtomicNumber(new SuperAtomicSymbol("Q"), ElementSymbol.ParseElementSymbol("O").ToAtomicNumber());
+            CrystalExtractor.ChemicalElementConstraints = elements;
+            var frustrations = new GeometricalFrustrationConstraints();
+            frustrations.AddFeasibleVertexSharingFrustrations(new SuperAtomicSymbol("A"), new SuperAtomicSymbol("Q"));
+            frustrations.AddFeasibleEdgeSharingFrustrations(new SuperAtomicSymbol("A"), new SuperAtomicSymbol("Q"));
+            frustrations.AddFeasibleFaceSharingFrustrations(new SuperAtomicSymbol("A"), new SuperAtomicSymbol("Q"));
+            CrystalExtractor.GeometricalFrustrationConstraints = frustrations;
+            CrystalExtractor.ExtractionFormType = (CrystalExtractor.ExtractionFormTypes)Enum.Parse(typeof(CrystalExtractor.ExtractionFormTypes), sharing + "SharingConstraints");
+
+            var pages = FormDriver.Run(CrystalExtractor.Execute, page =>
+            {
+                FormDriver.Find<ListBox>(page, "feasible" + sharing + "SharingFrustrationsListBox").SelectedIndex = 0;
+                FormDriver.Click(page, sharing.ToLowerInvariant() + "SharingFrustrationRemoveButton");
+                FormDriver.Click(page, "nextButton");
+            });
+
+            Assert.Equal(new[] { sharing + "SharingConstraintForm", nextPage }, pages);
+            var stored = CrystalExtractor.GeometricalFrustrationConstraints;
+            var left = new Dictionary<string, int> { ["Vertex"] = stored.GetFeasibleVertexSharingFrustrations().Count,
+                ["Edge"] = stored.GetFeasibleEdgeSharingFrustrations().Count, ["Face"] = stored.GetFeasibleFaceSharingFrustrations().Count };
+            Assert.Equal(0, left[sharing]);
+            Assert.Equal(2, left.Values.Sum());
+        }
+
         [Fact]
         public void TheInfeasiblePolyhedronPageStoresAnIonicAndACovalentCompositionAndGoesOnToTheVertexPage()
         {

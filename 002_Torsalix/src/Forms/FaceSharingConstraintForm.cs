@@ -594,6 +594,8 @@ namespace Torsalix.Forms
         /// </summary>
         private void updateFeasibleFaceSharingFrustations()
         {
+            // The list box holds every pair, so the registered ones are replaced, not added to.
+            GeometricalFrustrationConstraints.ClearFeasibleFaceSharingFrustrations();
             foreach (object obj in feasibleFaceSharingFrustrationsListBox.Items)
             {
                 // Entries are written only as "X-Y", by Load and by the add button. A symbol

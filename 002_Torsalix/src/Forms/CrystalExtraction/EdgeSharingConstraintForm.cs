@@ -451,11 +451,13 @@ namespace Torsalix.Forms.CrystalExtraction
         }
 
         /// <summary>
-        /// Pushes every entry in the frustration list box into GeometricalFrustrationConstraints.
-        /// Until this runs, adds and removals live only in the list box.
+        /// Replaces the edge-sharing frustrations in GeometricalFrustrationConstraints with the
+        /// entries in the frustration list box. Until this runs, adds and removals live only in the
+        /// list box.
         /// </summary>
         private void updateFeasibleEdgeSharingFrustations()
         {
+            GeometricalFrustrationConstraints.ClearFeasibleEdgeSharingFrustrations();
             foreach (object mutualEdgeSharingConstraintCandidate in feasibleEdgeSharingFrustrationsListBox.Items)
             {
                 // Entries must look like "X-Y", as built here and in the load handler. A symbol

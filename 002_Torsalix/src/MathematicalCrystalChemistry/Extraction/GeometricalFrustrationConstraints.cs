@@ -113,6 +113,21 @@ namespace Torsalix.MathematicalCrystalChemistry.Extraction
             }
         }
 
+        public void ClearFeasibleVertexSharingFrustrations()
+        {
+            _feasibleVertexSharingFrustrations.Clear();
+        }
+
+        public void ClearFeasibleEdgeSharingFrustrations()
+        {
+            _feasibleEdgeSharingFrustrations.Clear();
+        }
+
+        public void ClearFeasibleFaceSharingFrustrations()
+        {
+            _feasibleFaceSharingFrustrations.Clear();
+        }
+
         public void Clear()
         {
             _feasibleVertexSharingFrustrations.Clear();
