@@ -142,6 +142,33 @@ namespace Torsalix.Tests
         }
 
         [Fact]
+        public void UncheckingTheElementSetsOnTheCompositionPageDropsThemWhenItGoesOn()
+        {
+            var elements = new ChemicalElementConstraints();
+            elements.AddFeasibleAtomicNumber(new SuperAtomicSymbol("A"), ElementSymbol.ParseElementSymbol("Si").ToAtomicNumber());
+            elements.AddFeasibleAtomicNumber(new SuperAtomicSymbol("Q"), ElementSymbol.ParseElementSymbol("O").ToAtomicNumber());
+            CrystalExtractor.ChemicalElementConstraints = elements;
+            var compositions = new ChemicalCompositionConstraints();
+            compositions.FeasibleSuperChemicalSystem.Add(new SuperAtomicSymbol("A"));
+            compositions.NecessarySuperChemicalElements.Add(new SuperAtomicSymbol("A"));
+            compositions.InfeasibleSuperChemicalElements.Add(new SuperAtomicSymbol("Q"));
+            CrystalExtractor.ChemicalCompositionConstraints = compositions;
+            CrystalExtractor.ExtractionFormType = CrystalExtractor.ExtractionFormTypes.ChemicalCompositionConstraints;
+
+            var pages = FormDriver.Run(CrystalExtractor.Execute, page =>
+            {
+                foreach (string box in new[] { "feasibleChemicalSystemCheckBox", "necessarySuperChemicalElementCheckBox", "infeasibleSuperChemicalElementsCheckBox" })
+                    FormDriver.Find<CheckBox>(page, box).Checked = false;
+                FormDriver.Click(page, "nextButton");
+            });
+
+            Assert.Equal(new[] { "ChemicalCompositionConstraintForm", "AtomicEnvironmentConstraintForm" }, pages);
+            Assert.True(CrystalExtractor.ChemicalCompositionConstraints.FeasibleSuperChemicalSystem.IsEmpty());
+            Assert.Empty(CrystalExtractor.ChemicalCompositionConstraints.NecessarySuperChemicalElements);
+            Assert.Empty(CrystalExtractor.ChemicalCompositionConstraints.InfeasibleSuperChemicalElements);
+        }
+
+        [Fact]
         public void OpenFileOnTheCompositionPageReloadsALimitThatTheFileLeavesUnset()
         {
             // A folder of its own, which the dialog opens in next time: Mono's file dialog can deadlock while it

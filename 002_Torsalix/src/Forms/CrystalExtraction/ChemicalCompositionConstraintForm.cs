@@ -641,13 +641,12 @@ namespace  Torsalix.Forms.CrystalExtraction
         /// </summary>
         private void updateFeasibleSuperChemicalSystem()
         {
-            // The stored set is replaced only when the box is checked and the list holds at least
-            // one entry. Otherwise it keeps its previous contents, whatever the list shows.
+            // The stored set is cleared, then filled only when the box is checked and the list holds
+            // at least one entry. The set is cleared before the entries are validated. An invalid
+            // entry therefore throws with the set holding only the symbols that came before it.
+            ChemicalCompositionConstraints.FeasibleSuperChemicalSystem.Clear();
             if (feasibleChemicalSystemCheckBox!.Checked && 0 < feasibleChemicalSystemListBox!.Items.Count)
             {
-                // The set is cleared before the entries are validated. An invalid entry therefore
-                // throws with the set holding only the symbols that came before it.
-                ChemicalCompositionConstraints.FeasibleSuperChemicalSystem.Clear();
                 foreach (String? itemToken in feasibleChemicalSystemListBox!.Items)
                 {
                     if (itemToken is not null)
@@ -672,12 +671,11 @@ namespace  Torsalix.Forms.CrystalExtraction
         /// </summary>
         private void updateNecessarySuperChemicalElement()
         {
-            // The necessary set is replaced only when the box is checked and the list is
-            // non-empty; otherwise its previous contents remain.
+            // The necessary set is cleared, then filled only when the box is checked and the list
+            // is non-empty. Clearing comes before validation, so a throw leaves the set partly filled.
+            ChemicalCompositionConstraints.NecessarySuperChemicalElements.Clear();
             if (necessarySuperChemicalElementCheckBox!.Checked && 0 < necessarySuperChemicalElementsListBox!.Items.Count)
             {
-                // Clearing comes before validation, so a throw leaves the set partly filled.
-                ChemicalCompositionConstraints.NecessarySuperChemicalElements.Clear();
                 foreach (String? itemToken in necessarySuperChemicalElementsListBox!.Items)
                 {
                     if (itemToken is not null)
@@ -700,12 +698,11 @@ namespace  Torsalix.Forms.CrystalExtraction
         /// </summary>
         private void updateInfeasibleSuperChemicalElements()
         {
-            // The infeasible set is replaced only when the box is checked and the list is
-            // non-empty; otherwise its previous contents remain.
+            // The infeasible set is cleared, then filled only when the box is checked and the list
+            // is non-empty. Clearing comes before validation, so a throw leaves the set partly filled.
+            ChemicalCompositionConstraints.InfeasibleSuperChemicalElements.Clear();
             if (infeasibleSuperChemicalElementsCheckBox!.Checked && 0 < infeasibleSuperChemicalElementsListBox!.Items.Count)
             {
-                // Clearing comes before validation, so a throw leaves the set partly filled.
-                ChemicalCompositionConstraints.InfeasibleSuperChemicalElements.Clear();
                 foreach (String? itemToken in infeasibleSuperChemicalElementsListBox!.Items)
                 {
                     if (itemToken is not null)
