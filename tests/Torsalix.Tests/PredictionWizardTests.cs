@@ -125,6 +125,19 @@ namespace Torsalix.Tests
             page.Close();
         }
 
+        [Fact]
+        public void ARadiusOutsideTheFeasibleRangeIsRefusedWithAnExceptionAndLeavesTheStoredOneAsItIs()
+        {
+            var constraints = new AtomicCoordinationConstraints();
+            var iron = new IonicAtomicNumber(IonicElementSymbol.ParseIonicElementSymbol("Fe3+"));
+            constraints.UpdateCovalentRadius(iron, 0.5, 0.8);
+
+            Assert.Throws<ArgumentOutOfRangeException>(() => constraints.UpdateCovalentRadius(iron, 0.5, 3.5));
+            Assert.Throws<ArgumentOutOfRangeException>(() => constraints.UpdateIonicRadius(iron, 0.8, 0.5));
+            Assert.Throws<ArgumentOutOfRangeException>(() => constraints.UpdateMinIonicRepulsionRadius(iron, -0.1));
+            Assert.Equal(0.8, constraints.GetMaxCovalentRadius(iron));
+        }
+
         [Theory]
         [InlineData("en-US", "/home/user/work")]
         [InlineData("de-DE", "/home/user/my work")]

@@ -121,22 +121,19 @@ namespace Torsalix.MathematicalCrystalChemistry.Prediction {
         /// <summary>
         /// Both dictionaries are written only after all range checks pass, so the min and max for
         /// an ion are never updated separately. For example, min 0.5 and max 1.2 are stored, while
-        /// min 0.5 and max 3.5 leave the old values in place.
+        /// min 0.5 and max 3.5 throw and leave the old values in place.
         /// </summary>
         public void UpdateCovalentRadius(IonicAtomicNumber ionicAtomicNumber, double minRadius, double maxRadius) {
             if (maxRadius < minRadius) {
-                new System.ArgumentOutOfRangeException("Argument maximum radius is less than the minimum.");
-                return;
+                throw new System.ArgumentOutOfRangeException("Argument maximum radius is less than the minimum.");
             }
 
             if (minRadius < _minFeasibleRadius) {
-                new System.ArgumentOutOfRangeException("Argument minimum radius is less than the feasible value.");
-                return;
+                throw new System.ArgumentOutOfRangeException("Argument minimum radius is less than the feasible value.");
             }
 
             if (_maxFeasibleRadius < maxRadius) {
-                new System.ArgumentOutOfRangeException("Argument maximum radius is more than the feasible value.");
-                return;
+                throw new System.ArgumentOutOfRangeException("Argument maximum radius is more than the feasible value.");
             }
 
             // The indexer adds a new ion or overwrites an existing one.
@@ -147,18 +144,15 @@ namespace Torsalix.MathematicalCrystalChemistry.Prediction {
 
         public void UpdateIonicRadius(IonicAtomicNumber ionicAtomicNumber, double minRadius, double maxRadius) {
             if (maxRadius < minRadius) {
-                new System.ArgumentOutOfRangeException("Argument maximum radius is less than the minimum.");
-                return;
+                throw new System.ArgumentOutOfRangeException("Argument maximum radius is less than the minimum.");
             }
 
             if (minRadius < _minFeasibleRadius) {
-                new System.ArgumentOutOfRangeException("Argument minimum radius is less than the feasible value.");
-                return;
+                throw new System.ArgumentOutOfRangeException("Argument minimum radius is less than the feasible value.");
             }
 
             if (_maxFeasibleRadius < maxRadius) {
-                new System.ArgumentOutOfRangeException("Argument maximum radius is more than the feasible value.");
-                return;
+                throw new System.ArgumentOutOfRangeException("Argument maximum radius is more than the feasible value.");
             }
 
             _minIonicRadii[ionicAtomicNumber] = minRadius;
@@ -171,8 +165,7 @@ namespace Torsalix.MathematicalCrystalChemistry.Prediction {
         /// </summary>
         public void UpdateMinIonicRepulsionRadius(IonicAtomicNumber ionicAtomicNumber, double minRadius) {
             if (minRadius < _minFeasibleRadius) {
-                new System.ArgumentOutOfRangeException("Argument minimum radius is less than the feasible value.");
-                return;
+                throw new System.ArgumentOutOfRangeException("Argument minimum radius is less than the feasible value.");
             }
 
             _minIonicRepulsionRadii[ionicAtomicNumber] = minRadius;
