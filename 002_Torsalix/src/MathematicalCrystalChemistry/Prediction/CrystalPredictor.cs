@@ -104,7 +104,7 @@ namespace Torsalix.MathematicalCrystalChemistry.Prediction
                 // Shown whenever the process exits, whatever its exit code.
                 process.Exited += (object _, EventArgs _) => { MessageBox.Show("crystal structure prediction is complete."); };
                 StringBuilder sb = new StringBuilder();
-                sb.Append("--crystal=prediction -i \"" + inputFilePath);
+                sb.Append("--crystal=prediction -i \"" + inputFilePath + "\"");
                 process.StartInfo.Arguments = sb.ToString();
                 process.Start();
             }
