@@ -11,10 +11,7 @@ namespace Torsalix.Tests
         [Fact]
         public void TheVertexPageStoresASharingAndAFrustrationAndGoesOnToTheEdgePage()
         {
-            var elements = new ChemicalElementConstraints();
-            elements.AddFeasibleAtomicNumber(new SuperAtomicSymbol("A"), ElementSymbol.ParseElementSymbol("Si").ToAtomicNumber());
-            elements.AddFeasibleAtomicNumber(new SuperAtomicSymbol("Q"), ElementSymbol.ParseElementSymbol("O").ToAtomicNumber());
-            CrystalExtractor.ChemicalElementConstraints = elements;
+            ConstrainSymbolsAAndQ();
             CrystalExtractor.CoordinationLinkingConstraints = new CoordinationLinkingConstraints();
             CrystalExtractor.GeometricalFrustrationConstraints = new GeometricalFrustrationConstraints();
             CrystalExtractor.ExtractionFormType = CrystalExtractor.ExtractionFormTypes.VertexSharingConstraints;
@@ -45,10 +42,7 @@ namespace Torsalix.Tests
         [InlineData("Face", "ChemicalCompositionConstraintForm")]
         public void AFrustrationRemovedOnASharingPageIsNoLongerStoredAndTheOtherSharingsKeepTheirs(string sharing, string nextPage)
         {
-            var elements = new ChemicalElementConstraints();
-            elements.AddFeasibleAtomicNumber(new SuperAtomicSymbol("A"), ElementSymbol.ParseElementSymbol("Si").ToAtomicNumber());
-            elements.AddFeasibleAtomicNumber(new SuperAtomicSymbol("Q"), ElementSymbol.ParseElementSymbol("O").ToAtomicNumber());
-            CrystalExtractor.ChemicalElementConstraints = elements;
+            ConstrainSymbolsAAndQ();
             var frustrations = new GeometricalFrustrationConstraints();
             frustrations.AddFeasibleVertexSharingFrustrations(new SuperAtomicSymbol("A"), new SuperAtomicSymbol("Q"));
             frustrations.AddFeasibleEdgeSharingFrustrations(new SuperAtomicSymbol("A"), new SuperAtomicSymbol("Q"));
@@ -74,10 +68,7 @@ namespace Torsalix.Tests
         [Fact]
         public void TheInfeasiblePolyhedronPageStoresAnIonicAndACovalentCompositionAndGoesOnToTheVertexPage()
         {
-            var elements = new ChemicalElementConstraints();
-            elements.AddFeasibleAtomicNumber(new SuperAtomicSymbol("A"), ElementSymbol.ParseElementSymbol("Si").ToAtomicNumber());
-            elements.AddFeasibleAtomicNumber(new SuperAtomicSymbol("Q"), ElementSymbol.ParseElementSymbol("O").ToAtomicNumber());
-            CrystalExtractor.ChemicalElementConstraints = elements;
+            ConstrainSymbolsAAndQ();
             CrystalExtractor.CoordinationPolyhedronConstraints = new CoordinationPolyhedronConstraints();
             CrystalExtractor.ExtractionFormType = CrystalExtractor.ExtractionFormTypes.InfeasibleCoordinationPolyhedra;
 
@@ -144,10 +135,7 @@ namespace Torsalix.Tests
         [Fact]
         public void UncheckingTheElementSetsOnTheCompositionPageDropsThemWhenItGoesOn()
         {
-            var elements = new ChemicalElementConstraints();
-            elements.AddFeasibleAtomicNumber(new SuperAtomicSymbol("A"), ElementSymbol.ParseElementSymbol("Si").ToAtomicNumber());
-            elements.AddFeasibleAtomicNumber(new SuperAtomicSymbol("Q"), ElementSymbol.ParseElementSymbol("O").ToAtomicNumber());
-            CrystalExtractor.ChemicalElementConstraints = elements;
+            ConstrainSymbolsAAndQ();
             var compositions = new ChemicalCompositionConstraints();
             compositions.FeasibleSuperChemicalSystem.Add(new SuperAtomicSymbol("A"));
             compositions.NecessarySuperChemicalElements.Add(new SuperAtomicSymbol("A"));
@@ -192,6 +180,15 @@ namespace Torsalix.Tests
             Assert.True(shownUnset);
             Assert.Equal(ushort.MaxValue, CrystalExtractor.ChemicalCompositionConstraints.MaxNumAtomsPerUnitCell);
             File.Delete(file);
+        }
+
+        /// <summary>Symbol A stands for Si and Q for O, the symbols that the pages offer in their pickers.</summary>
+        private static void ConstrainSymbolsAAndQ()
+        {
+            var elements = new ChemicalElementConstraints();
+            elements.AddFeasibleAtomicNumber(new SuperAtomicSymbol("A"), ElementSymbol.ParseElementSymbol("Si").ToAtomicNumber());
+            elements.AddFeasibleAtomicNumber(new SuperAtomicSymbol("Q"), ElementSymbol.ParseElementSymbol("O").ToAtomicNumber());
+            CrystalExtractor.ChemicalElementConstraints = elements;
         }
     }
 }
